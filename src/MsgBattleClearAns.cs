@@ -349,18 +349,18 @@ public sealed class MsgBattleClearAns : pb::GeneratedMessageLite<MsgBattleClearA
   /// told apart, and repeated ones pass the whole list.
   /// </summary>
   public override void PrintTo(global::System.IO.TextWriter writer) {
-    base.PrintField("seq", hasSeq, seq_, writer);
-    base.PrintField("raceZone", raceZone_, writer);
-    base.PrintField("rewardInfo", hasRewardInfo, rewardInfo_, writer);
-    base.PrintField("userInfo", hasUserInfo, userInfo_, writer);
-    base.PrintField("deltaInfo", hasDeltaInfo, deltaInfo_, writer);
-    base.PrintField("unlockGirlInfo", hasUnlockGirlInfo, unlockGirlInfo_, writer);
-    base.PrintField("ggraphPatch", hasGgraphPatch, ggraphPatch_, writer);
-    base.PrintField("myCarInfo", hasMyCarInfo, myCarInfo_, writer);
-    base.PrintField("updateGirlInfo", updateGirlInfo_, writer);
-    base.PrintField("callScript", callScript_, writer);
-    base.PrintField("propertySet", hasPropertySet, propertySet_, writer);
-    base.PrintField("result", hasResult, result_, writer);
+    PrintField("seq", hasSeq, seq_, writer);
+    PrintField("raceZone", raceZone_, writer);
+    PrintField("rewardInfo", hasRewardInfo, rewardInfo_, writer);
+    PrintField("userInfo", hasUserInfo, userInfo_, writer);
+    PrintField("deltaInfo", hasDeltaInfo, deltaInfo_, writer);
+    PrintField("unlockGirlInfo", hasUnlockGirlInfo, unlockGirlInfo_, writer);
+    PrintField("ggraphPatch", hasGgraphPatch, ggraphPatch_, writer);
+    PrintField("myCarInfo", hasMyCarInfo, myCarInfo_, writer);
+    PrintField("updateGirlInfo", updateGirlInfo_, writer);
+    PrintField("callScript", callScript_, writer);
+    PrintField("propertySet", hasPropertySet, propertySet_, writer);
+    PrintField("result", hasResult, result_, writer);
   }
   /// <summary>
   /// A fresh builder merges the whole input, and BuildParsed returns the frozen result.

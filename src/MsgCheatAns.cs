@@ -156,7 +156,7 @@ public sealed class MsgCheatAns :
   /// Returns the list itself, which is frozen on a built message, so callers cannot change it
   /// through this view.
   /// </summary>
-  public pbc::IList<global::CarInfo> CarInfoList {
+  public scg::IList<global::CarInfo> CarInfoList {
     get { return carInfo_; }
   }
   public int CarInfoCount {
@@ -169,7 +169,7 @@ public sealed class MsgCheatAns :
     return carInfo_[index];
   }
   
-  public pbc::IList<global::MyGirlInfo> MyGirlInfoList {
+  public scg::IList<global::MyGirlInfo> MyGirlInfoList {
     get { return myGirlInfo_; }
   }
   public int MyGirlInfoCount {
@@ -179,7 +179,7 @@ public sealed class MsgCheatAns :
     return myGirlInfo_[index];
   }
   
-  public pbc::IList<global::ItemInfo> ItemInfoList {
+  public scg::IList<global::ItemInfo> ItemInfoList {
     get { return itemInfo_; }
   }
   public int ItemInfoCount {
@@ -196,7 +196,7 @@ public sealed class MsgCheatAns :
     get { return girlMemorySet_ ?? global::GirlMemorySet.DefaultInstance; }
   }
   
-  public pbc::IList<global::GirlItemInfo> GirlItemInfoList {
+  public scg::IList<global::GirlItemInfo> GirlItemInfoList {
     get { return girlItemInfo_; }
   }
   public int GirlItemInfoCount {
@@ -220,7 +220,7 @@ public sealed class MsgCheatAns :
     get { return socialBox_ ?? global::MailBox.DefaultInstance; }
   }
   
-  public pbc::IList<global::RaceZoneInfo> RaceZoneList {
+  public scg::IList<global::RaceZoneInfo> RaceZoneList {
     get { return raceZone_; }
   }
   public int RaceZoneCount {

@@ -12,7 +12,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace GameDataType {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
@@ -47,7 +46,7 @@ namespace GameDataType {
     static S_GirlInfo() {
       // The comparison result is thrown away; reading the static Descriptor property is what
       // triggers that class's type initializer.
-      object.ReferenceEquals(global::GameDataType.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
     
     /// <summary>
@@ -965,7 +964,7 @@ namespace GameDataType {
     /// Has no initializer, so it is null until the field is set; HasGirlTouchAction separates that
     /// from a set value.
     /// </summary>
-    private global::GameDataType.S_GirlTouchAction girlTouchAction_;
+    private global::S_GirlTouchAction girlTouchAction_;
     
     public const int AttrBiasFieldNumber = 96;
     private bool hasAttrBias;
@@ -1063,7 +1062,7 @@ namespace GameDataType {
     /// A repeated field, so it has no has-flag: an empty list means no entries. It is created with
     /// the record, so it is not null here.
     /// </summary>
-    private pbc::PopsicleList<global::GameDataType.S_GirlExpansionCritSet> sGirlExpansionCritSet_ = new pbc::PopsicleList<global::GameDataType.S_GirlExpansionCritSet>();
+    private pbc::PopsicleList<global::S_GirlExpansionCritSet> sGirlExpansionCritSet_ = new pbc::PopsicleList<global::S_GirlExpansionCritSet>();
     
     /// <summary>
     /// AssignedVehicle at 121 and AssignedEffect at 122 are plain ints, each with its own flag.
@@ -1108,4 +1107,3 @@ namespace GameDataType {
     private int memoizedSerializedSize = -1;
   }
   
-}

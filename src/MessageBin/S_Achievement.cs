@@ -2,7 +2,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace MessageBin {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -77,7 +76,7 @@ namespace MessageBin {
     private S_Achievement() { }
     
     static S_Achievement() {
-      object.ReferenceEquals(global::MessageBin.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
     
     public static S_Achievement DefaultInstance {
@@ -393,7 +392,7 @@ namespace MessageBin {
       }
       
       public override S_Achievement DefaultInstanceForType {
-        get { return global::MessageBin.S_Achievement.DefaultInstance; }
+        get { return global::S_Achievement.DefaultInstance; }
       }
       
       public override S_Achievement BuildPartial() {
@@ -414,7 +413,7 @@ namespace MessageBin {
       }
       
       public override Builder MergeFrom(S_Achievement other) {
-        if (other == global::MessageBin.S_Achievement.DefaultInstance) return this;
+        if (other == global::S_Achievement.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasIndex) {
           Index = other.Index;
@@ -871,4 +870,3 @@ namespace MessageBin {
   
   #endregion
   
-}

@@ -8,7 +8,6 @@
  */
 using pb = global::Google.ProtocolBuffers;
 
-namespace Msg {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed class DatingState : pb::GeneratedMessageLite<DatingState, DatingState.Builder> {
@@ -220,7 +219,7 @@ namespace Msg {
       }
       
       public override DatingState DefaultInstanceForType {
-        get { return global::Msg.DatingState.DefaultInstance; }
+        get { return global::DatingState.DefaultInstance; }
       }
       
       /// <summary>
@@ -250,7 +249,7 @@ namespace Msg {
       /// gains mandatory true.
       /// </summary>
       public override Builder MergeFrom(DatingState other) {
-        if (other == global::Msg.DatingState.DefaultInstance) return this;
+        if (other == global::DatingState.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasPlaceid) {
           Placeid = other.Placeid;
@@ -393,8 +392,7 @@ namespace Msg {
     /// used.
     /// </summary>
     static DatingState() {
-      object.ReferenceEquals(global::Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
-}

@@ -10,7 +10,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
 
-namespace Msg {
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
   public sealed class DatingZoneInfo : pb::GeneratedMessageLite<DatingZoneInfo, DatingZoneInfo.Builder> {
@@ -64,14 +63,14 @@ namespace Msg {
     /// Frozen by MakeReadOnly when the builder finishes; until then only the owning builder changes
     /// it.
     /// </summary>
-    private pbc::PopsicleList<global::Msg.DatingPlaceInfo> place_ = new pbc::PopsicleList<global::Msg.DatingPlaceInfo>();
-    public scg::IList<global::Msg.DatingPlaceInfo> PlaceList {
+    private pbc::PopsicleList<global::DatingPlaceInfo> place_ = new pbc::PopsicleList<global::DatingPlaceInfo>();
+    public scg::IList<global::DatingPlaceInfo> PlaceList {
       get { return place_; }
     }
     public int PlaceCount {
       get { return place_.Count; }
     }
-    public global::Msg.DatingPlaceInfo GetPlace(int index) {
+    public global::DatingPlaceInfo GetPlace(int index) {
       return place_[index];
     }
     
@@ -95,7 +94,7 @@ namespace Msg {
         output.WriteInt32(1, field_names[1], Version);
       }
       if (place_.Count > 0) {
-        output.WriteMessageArray<global::Msg.DatingPlaceInfo>(2, field_names[0], place_);
+        output.WriteMessageArray<global::DatingPlaceInfo>(2, field_names[0], place_);
       }
     }
     
@@ -114,7 +113,7 @@ namespace Msg {
         if (hasVersion) {
           size += pb::CodedOutputStream.ComputeInt32Size(1, Version);
         }
-        foreach (global::Msg.DatingPlaceInfo element in PlaceList) {
+        foreach (global::DatingPlaceInfo element in PlaceList) {
           size += pb::CodedOutputStream.ComputeMessageSize(2, element);
         }
         memoizedSerializedSize = size;
@@ -217,7 +216,7 @@ namespace Msg {
       }
       
       public override DatingZoneInfo DefaultInstanceForType {
-        get { return global::Msg.DatingZoneInfo.DefaultInstance; }
+        get { return global::DatingZoneInfo.DefaultInstance; }
       }
       
       /// <summary>
@@ -243,7 +242,7 @@ namespace Msg {
       
       public override Builder MergeFrom(DatingZoneInfo other) {
         // Reference check: merging the default instance adds nothing, so the copy is skipped.
-        if (other == global::Msg.DatingZoneInfo.DefaultInstance) return this;
+        if (other == global::DatingZoneInfo.DefaultInstance) return this;
         PrepareBuilder();
         // Version is overwritten only when other has it, while places are appended rather than
         // replaced. Example: this has version 2 and places [A], other has version 3 and places [B,
@@ -301,7 +300,7 @@ namespace Msg {
               break;
             }
             case 18: {
-              input.ReadMessageArray<global::Msg.DatingPlaceInfo>(tag, field_name, result.place_, global::Msg.DatingPlaceInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray<global::DatingPlaceInfo>(tag, field_name, result.place_, global::DatingPlaceInfo.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -335,41 +334,41 @@ namespace Msg {
       /// Calls PrepareBuilder because the caller may change the returned list; PlaceCount and
       /// GetPlace only read, so they use result directly.
       /// </summary>
-      public pbc::IPopsicleList<global::Msg.DatingPlaceInfo> PlaceList {
+      public pbc::IPopsicleList<global::DatingPlaceInfo> PlaceList {
         get { return PrepareBuilder().place_; }
       }
       public int PlaceCount {
         get { return result.PlaceCount; }
       }
-      public global::Msg.DatingPlaceInfo GetPlace(int index) {
+      public global::DatingPlaceInfo GetPlace(int index) {
         return result.GetPlace(index);
       }
-      public Builder SetPlace(int index, global::Msg.DatingPlaceInfo value) {
+      public Builder SetPlace(int index, global::DatingPlaceInfo value) {
         // Null entries are rejected before the copy-on-write step.
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.place_[index] = value;
         return this;
       }
-      public Builder SetPlace(int index, global::Msg.DatingPlaceInfo.Builder builderForValue) {
+      public Builder SetPlace(int index, global::DatingPlaceInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.place_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddPlace(global::Msg.DatingPlaceInfo value) {
+      public Builder AddPlace(global::DatingPlaceInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.place_.Add(value);
         return this;
       }
-      public Builder AddPlace(global::Msg.DatingPlaceInfo.Builder builderForValue) {
+      public Builder AddPlace(global::DatingPlaceInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.place_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangePlace(scg::IEnumerable<global::Msg.DatingPlaceInfo> values) {
+      public Builder AddRangePlace(scg::IEnumerable<global::DatingPlaceInfo> values) {
         PrepareBuilder();
         result.place_.Add(values);
         return this;
@@ -385,8 +384,7 @@ namespace Msg {
     /// used; the comparison result is thrown away.
     /// </summary>
     static DatingZoneInfo() {
-      object.ReferenceEquals(global::Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
-}

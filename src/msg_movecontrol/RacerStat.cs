@@ -8,7 +8,6 @@
  */
 using System;
 using pb = global::Google.ProtocolBuffers;
-namespace msg_movecontrol {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGenerated]
@@ -342,7 +341,7 @@ namespace msg_movecontrol {
       }
       
       public override RacerStat DefaultInstanceForType {
-        get { return global::msg_movecontrol.RacerStat.DefaultInstance; }
+        get { return global::RacerStat.DefaultInstance; }
       }
       
       /// <summary>
@@ -378,7 +377,7 @@ namespace msg_movecontrol {
       public override Builder MergeFrom(RacerStat other) {
         // The default has no counters set, so merging it would change nothing; returning early
         // also skips the copy.
-        if (other == global::msg_movecontrol.RacerStat.DefaultInstance) return this;
+        if (other == global::RacerStat.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasStartCnt) {
           StartCnt = other.StartCnt;
@@ -665,10 +664,9 @@ namespace msg_movecontrol {
     /// the comparison result itself is discarded.
     /// </summary>
     static RacerStat() {
-      object.ReferenceEquals(global::msg_movecontrol.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
   #endregion
   
-}

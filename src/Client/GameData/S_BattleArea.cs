@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Client.GameData {
 #region Messages
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -32,7 +31,7 @@ namespace Client.GameData {
     #region Constructors
     private S_BattleArea() {}
     static S_BattleArea() {
-      object.ReferenceEquals(global::Client.GameData.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
     #endregion
     
@@ -249,14 +248,14 @@ namespace Client.GameData {
     }
     
     public const int RaceFieldNumber = 20;
-    private pbc::PopsicleList<global::Client.GameData.S_Race> race_ = new pbc::PopsicleList<global::Client.GameData.S_Race>();
-    public scg::IList<global::Client.GameData.S_Race> RaceList {
+    private pbc::PopsicleList<global::S_Race> race_ = new pbc::PopsicleList<global::S_Race>();
+    public scg::IList<global::S_Race> RaceList {
       get { return race_; }
     }
     public int RaceCount {
       get { return race_.Count; }
     }
-    public global::Client.GameData.S_Race GetRace(int index) {
+    public global::S_Race GetRace(int index) {
       return race_[index];
     }
 
@@ -418,7 +417,7 @@ namespace Client.GameData {
           size += dataSize;
           size += 2 * limitGirlFMLevel_.Count;
         }
-        foreach (global::Client.GameData.S_Race element in RaceList) {
+        foreach (global::S_Race element in RaceList) {
           size += pb::CodedOutputStream.ComputeMessageSize(20, element);
         }
         memoizedSerializedSize = size;
@@ -523,7 +522,7 @@ namespace Client.GameData {
       }
       
       public override S_BattleArea DefaultInstanceForType {
-        get { return global::Client.GameData.S_BattleArea.DefaultInstance; }
+        get { return global::S_BattleArea.DefaultInstance; }
       }
       
       public override S_BattleArea BuildPartial() {
@@ -544,7 +543,7 @@ namespace Client.GameData {
       }
       
       public override Builder MergeFrom(S_BattleArea other) {
-        if (other == global::Client.GameData.S_BattleArea.DefaultInstance) return this;
+        if (other == global::S_BattleArea.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasId) {
           Id = other.Id;
@@ -719,7 +718,7 @@ namespace Client.GameData {
               break;
             }
             case 162: {
-              input.ReadMessageArray(tag, field_name, result.race_, global::Client.GameData.S_Race.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.race_, global::S_Race.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -1164,40 +1163,40 @@ namespace Client.GameData {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Client.GameData.S_Race> RaceList {
+      public pbc::IPopsicleList<global::S_Race> RaceList {
         get { return PrepareBuilder().race_; }
       }
       public int RaceCount {
         get { return result.RaceCount; }
       }
-      public global::Client.GameData.S_Race GetRace(int index) {
+      public global::S_Race GetRace(int index) {
         return result.GetRace(index);
       }
-      public Builder SetRace(int index, global::Client.GameData.S_Race value) {
+      public Builder SetRace(int index, global::S_Race value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.race_[index] = value;
         return this;
       }
-      public Builder SetRace(int index, global::Client.GameData.S_Race.Builder builderForValue) {
+      public Builder SetRace(int index, global::S_Race.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.race_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddRace(global::Client.GameData.S_Race value) {
+      public Builder AddRace(global::S_Race value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.race_.Add(value);
         return this;
       }
-      public Builder AddRace(global::Client.GameData.S_Race.Builder builderForValue) {
+      public Builder AddRace(global::S_Race.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.race_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeRace(scg::IEnumerable<global::Client.GameData.S_Race> values) {
+      public Builder AddRangeRace(scg::IEnumerable<global::S_Race> values) {
         PrepareBuilder();
         result.race_.Add(values);
         return this;
@@ -1211,5 +1210,4 @@ namespace Client.GameData {
   }
   
 #endregion
-}
 #endregion Designer generated code

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using scg = global::System.Collections.Generic;
-namespace GPBProto.Msg {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
@@ -46,11 +45,11 @@ namespace GPBProto.Msg {
     private bool hasCharexp;
     private int charexp_;
     public const int ItemInfoFieldNumber = 5;
-    private pbc::PopsicleList<global::GPBProto.Msg.ItemInfo> itemInfo_ = new pbc::PopsicleList<global::GPBProto.Msg.ItemInfo>();
+    private pbc::PopsicleList<global::ItemInfo> itemInfo_ = new pbc::PopsicleList<global::ItemInfo>();
     public const int CarInfoFieldNumber = 6;
-    private pbc::PopsicleList<global::GPBProto.Msg.CarInfo> carInfo_ = new pbc::PopsicleList<global::GPBProto.Msg.CarInfo>();
+    private pbc::PopsicleList<global::CarInfo> carInfo_ = new pbc::PopsicleList<global::CarInfo>();
     public const int GirlItemInfoFieldNumber = 7;
-    private pbc::PopsicleList<global::GPBProto.Msg.GirlItemInfo> girlItemInfo_ = new pbc::PopsicleList<global::GPBProto.Msg.GirlItemInfo>();
+    private pbc::PopsicleList<global::GirlItemInfo> girlItemInfo_ = new pbc::PopsicleList<global::GirlItemInfo>();
     /// <summary>
     /// -1 means not yet computed; any real size is zero or more.
     /// </summary>
@@ -59,7 +58,7 @@ namespace GPBProto.Msg {
     static GiftFromGirl() {
       // Reading a static member of the Msg class runs its static initializer before this type is
       // used.
-      object.ReferenceEquals(global::GPBProto.Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
     
     public static GiftFromGirl DefaultInstance {
@@ -95,33 +94,33 @@ namespace GPBProto.Msg {
       get { return charexp_; }
     }
     
-    public IList<global::GPBProto.Msg.ItemInfo> ItemInfoList {
+    public IList<global::ItemInfo> ItemInfoList {
       get { return itemInfo_; }
     }
     public int ItemInfoCount {
       get { return itemInfo_.Count; }
     }
-    public global::GPBProto.Msg.ItemInfo GetItemInfo(int index) {
+    public global::ItemInfo GetItemInfo(int index) {
       return itemInfo_[index];
     }
     
-    public IList<global::GPBProto.Msg.CarInfo> CarInfoList {
+    public IList<global::CarInfo> CarInfoList {
       get { return carInfo_; }
     }
     public int CarInfoCount {
       get { return carInfo_.Count; }
     }
-    public global::GPBProto.Msg.CarInfo GetCarInfo(int index) {
+    public global::CarInfo GetCarInfo(int index) {
       return carInfo_[index];
     }
     
-    public IList<global::GPBProto.Msg.GirlItemInfo> GirlItemInfoList {
+    public IList<global::GirlItemInfo> GirlItemInfoList {
       get { return girlItemInfo_; }
     }
     public int GirlItemInfoCount {
       get { return girlItemInfo_.Count; }
     }
-    public global::GPBProto.Msg.GirlItemInfo GetGirlItemInfo(int index) {
+    public global::GirlItemInfo GetGirlItemInfo(int index) {
       return girlItemInfo_[index];
     }
     
@@ -184,13 +183,13 @@ namespace GPBProto.Msg {
         }
         // Each element counts its tag, its length prefix and its own serialized size, so an empty
         // list adds nothing.
-        foreach (global::GPBProto.Msg.ItemInfo element in ItemInfoList) {
+        foreach (global::ItemInfo element in ItemInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(5, element);
         }
-        foreach (global::GPBProto.Msg.CarInfo element in CarInfoList) {
+        foreach (global::CarInfo element in CarInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(6, element);
         }
-        foreach (global::GPBProto.Msg.GirlItemInfo element in GirlItemInfoList) {
+        foreach (global::GirlItemInfo element in GirlItemInfoList) {
           size += pb::CodedOutputStream.ComputeMessageSize(7, element);
         }
         memoizedSerializedSize = size;
@@ -308,7 +307,7 @@ namespace GPBProto.Msg {
       }
       
       public override GiftFromGirl DefaultInstanceForType {
-        get { return global::GPBProto.Msg.GiftFromGirl.DefaultInstance; }
+        get { return global::GiftFromGirl.DefaultInstance; }
       }
       
       public override GiftFromGirl BuildPartial() {
@@ -336,7 +335,7 @@ namespace GPBProto.Msg {
         // Merging the empty default changes nothing, so the copy in PrepareBuilder is skipped; the
         // check is by reference, so an empty message that is not the default still triggers the
         // copy.
-        if (other == global::GPBProto.Msg.GiftFromGirl.DefaultInstance) return this;
+        if (other == global::GiftFromGirl.DefaultInstance) return this;
         PrepareBuilder();
         // Set scalars in other overwrite this builder's values, and unset ones leave them as they
         // are.
@@ -418,15 +417,15 @@ namespace GPBProto.Msg {
             case 42: {
               // Reads one or more elements for this tag and appends them to the list, parsing each
               // one starting from the element type's default instance.
-              input.ReadMessageArray(tag, field_name, result.itemInfo_, global::GPBProto.Msg.ItemInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.itemInfo_, global::ItemInfo.DefaultInstance, extensionRegistry);
               break;
             }
             case 50: {
-              input.ReadMessageArray(tag, field_name, result.carInfo_, global::GPBProto.Msg.CarInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.carInfo_, global::CarInfo.DefaultInstance, extensionRegistry);
               break;
             }
             case 58: {
-              input.ReadMessageArray(tag, field_name, result.girlItemInfo_, global::GPBProto.Msg.GirlItemInfo.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.girlItemInfo_, global::GirlItemInfo.DefaultInstance, extensionRegistry);
               break;
             }
           }
@@ -504,7 +503,7 @@ namespace GPBProto.Msg {
       /// Calls PrepareBuilder so the caller gets this builder's own writable list; changes made
       /// through it go straight into the message being built.
       /// </summary>
-      public pbc::IPopsicleList<global::GPBProto.Msg.ItemInfo> ItemInfoList {
+      public pbc::IPopsicleList<global::ItemInfo> ItemInfoList {
         get { return PrepareBuilder().itemInfo_; }
       }
       /// <summary>
@@ -514,14 +513,14 @@ namespace GPBProto.Msg {
       public int ItemInfoCount {
         get { return result.ItemInfoCount; }
       }
-      public global::GPBProto.Msg.ItemInfo GetItemInfo(int index) {
+      public global::ItemInfo GetItemInfo(int index) {
         return result.GetItemInfo(index);
       }
       /// <summary>
       /// Replaces an element that already exists; the index must lie within the current count,
       /// because setting does not grow the list.
       /// </summary>
-      public Builder SetItemInfo(int index, global::GPBProto.Msg.ItemInfo value) {
+      public Builder SetItemInfo(int index, global::ItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.itemInfo_[index] = value;
@@ -531,19 +530,19 @@ namespace GPBProto.Msg {
       /// Stores the message the given builder produces at this call; later edits to that builder do
       /// not reach this list.
       /// </summary>
-      public Builder SetItemInfo(int index, global::GPBProto.Msg.ItemInfo.Builder builderForValue) {
+      public Builder SetItemInfo(int index, global::ItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.itemInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddItemInfo(global::GPBProto.Msg.ItemInfo value) {
+      public Builder AddItemInfo(global::ItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.itemInfo_.Add(value);
         return this;
       }
-      public Builder AddItemInfo(global::GPBProto.Msg.ItemInfo.Builder builderForValue) {
+      public Builder AddItemInfo(global::ItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.itemInfo_.Add(builderForValue.Build());
@@ -552,7 +551,7 @@ namespace GPBProto.Msg {
       /// <summary>
       /// Appends every element of values in enumeration order, after the ones already present.
       /// </summary>
-      public Builder AddRangeItemInfo(scg::IEnumerable<global::GPBProto.Msg.ItemInfo> values) {
+      public Builder AddRangeItemInfo(scg::IEnumerable<global::ItemInfo> values) {
         PrepareBuilder();
         result.itemInfo_.Add(values);
         return this;
@@ -570,26 +569,26 @@ namespace GPBProto.Msg {
       /// Same contract as ItemInfoList: a writable list owned by this builder after PrepareBuilder
       /// runs.
       /// </summary>
-      public pbc::IPopsicleList<global::GPBProto.Msg.CarInfo> CarInfoList {
+      public pbc::IPopsicleList<global::CarInfo> CarInfoList {
         get { return PrepareBuilder().carInfo_; }
       }
       public int CarInfoCount {
         get { return result.CarInfoCount; }
       }
-      public global::GPBProto.Msg.CarInfo GetCarInfo(int index) {
+      public global::CarInfo GetCarInfo(int index) {
         return result.GetCarInfo(index);
       }
       /// <summary>
       /// Replaces the car entry at an existing index, throwing before any copy is made if value is
       /// null.
       /// </summary>
-      public Builder SetCarInfo(int index, global::GPBProto.Msg.CarInfo value) {
+      public Builder SetCarInfo(int index, global::CarInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.carInfo_[index] = value;
         return this;
       }
-      public Builder SetCarInfo(int index, global::GPBProto.Msg.CarInfo.Builder builderForValue) {
+      public Builder SetCarInfo(int index, global::CarInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.carInfo_[index] = builderForValue.Build();
@@ -599,19 +598,19 @@ namespace GPBProto.Msg {
       /// Appends to the end of the list, so the order of Add calls is the order in which elements
       /// are written.
       /// </summary>
-      public Builder AddCarInfo(global::GPBProto.Msg.CarInfo value) {
+      public Builder AddCarInfo(global::CarInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.carInfo_.Add(value);
         return this;
       }
-      public Builder AddCarInfo(global::GPBProto.Msg.CarInfo.Builder builderForValue) {
+      public Builder AddCarInfo(global::CarInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.carInfo_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeCarInfo(scg::IEnumerable<global::GPBProto.Msg.CarInfo> values) {
+      public Builder AddRangeCarInfo(scg::IEnumerable<global::CarInfo> values) {
         PrepareBuilder();
         result.carInfo_.Add(values);
         return this;
@@ -626,16 +625,16 @@ namespace GPBProto.Msg {
       /// Same contract as ItemInfoList: a writable list owned by this builder after PrepareBuilder
       /// runs.
       /// </summary>
-      public pbc::IPopsicleList<global::GPBProto.Msg.GirlItemInfo> GirlItemInfoList {
+      public pbc::IPopsicleList<global::GirlItemInfo> GirlItemInfoList {
         get { return PrepareBuilder().girlItemInfo_; }
       }
       public int GirlItemInfoCount {
         get { return result.GirlItemInfoCount; }
       }
-      public global::GPBProto.Msg.GirlItemInfo GetGirlItemInfo(int index) {
+      public global::GirlItemInfo GetGirlItemInfo(int index) {
         return result.GetGirlItemInfo(index);
       }
-      public Builder SetGirlItemInfo(int index, global::GPBProto.Msg.GirlItemInfo value) {
+      public Builder SetGirlItemInfo(int index, global::GirlItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlItemInfo_[index] = value;
@@ -645,19 +644,19 @@ namespace GPBProto.Msg {
       /// Builds the value from builderForValue at this call and stores that message at the existing
       /// index.
       /// </summary>
-      public Builder SetGirlItemInfo(int index, global::GPBProto.Msg.GirlItemInfo.Builder builderForValue) {
+      public Builder SetGirlItemInfo(int index, global::GirlItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlItemInfo_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddGirlItemInfo(global::GPBProto.Msg.GirlItemInfo value) {
+      public Builder AddGirlItemInfo(global::GirlItemInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlItemInfo_.Add(value);
         return this;
       }
-      public Builder AddGirlItemInfo(global::GPBProto.Msg.GirlItemInfo.Builder builderForValue) {
+      public Builder AddGirlItemInfo(global::GirlItemInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlItemInfo_.Add(builderForValue.Build());
@@ -666,7 +665,7 @@ namespace GPBProto.Msg {
       /// <summary>
       /// Appends all given elements after the existing ones, like the other AddRange methods.
       /// </summary>
-      public Builder AddRangeGirlItemInfo(scg::IEnumerable<global::GPBProto.Msg.GirlItemInfo> values) {
+      public Builder AddRangeGirlItemInfo(scg::IEnumerable<global::GirlItemInfo> values) {
         PrepareBuilder();
         result.girlItemInfo_.Add(values);
         return this;
@@ -684,4 +683,3 @@ namespace GPBProto.Msg {
   
   #endregion
   
-}

@@ -5,7 +5,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Gs.Protocol {
   #region Messages
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
@@ -14,7 +13,7 @@ namespace Gs.Protocol {
     private S_Nquest() {}
     private static readonly S_Nquest defaultInstance = new S_Nquest().MakeReadOnly();
     static S_Nquest() {
-      object.ReferenceEquals(global::Gs.Protocol.GameDataType.Descriptor, null);
+      object.ReferenceEquals(global::GameDataType.Descriptor, null);
     }
     public static S_Nquest DefaultInstance {
       get { return defaultInstance; }
@@ -231,46 +230,46 @@ namespace Gs.Protocol {
     
     public const int ScriptFieldNumber = 19;
     private bool hasScript;
-    private global::Gs.Protocol.QuestScriptInfo script_;
+    private global::QuestScriptInfo script_;
     public bool HasScript {
       get { return hasScript; }
     }
-    public global::Gs.Protocol.QuestScriptInfo Script {
-      get { return script_ ?? global::Gs.Protocol.QuestScriptInfo.DefaultInstance; }
+    public global::QuestScriptInfo Script {
+      get { return script_ ?? global::QuestScriptInfo.DefaultInstance; }
     }
     
     public const int TriggerFieldNumber = 50;
-    private pbc::PopsicleList<global::Gs.Protocol.S_NquestTrigger> trigger_ = new pbc::PopsicleList<global::Gs.Protocol.S_NquestTrigger>();
-    public scg::IList<global::Gs.Protocol.S_NquestTrigger> TriggerList {
+    private pbc::PopsicleList<global::S_NquestTrigger> trigger_ = new pbc::PopsicleList<global::S_NquestTrigger>();
+    public scg::IList<global::S_NquestTrigger> TriggerList {
       get { return trigger_; }
     }
     public int TriggerCount {
       get { return trigger_.Count; }
     }
-    public global::Gs.Protocol.S_NquestTrigger GetTrigger(int index) {
+    public global::S_NquestTrigger GetTrigger(int index) {
       return trigger_[index];
     }
     
     public const int ObjectiveFieldNumber = 51;
-    private pbc::PopsicleList<global::Gs.Protocol.S_NquestObjective> objective_ = new pbc::PopsicleList<global::Gs.Protocol.S_NquestObjective>();
-    public scg::IList<global::Gs.Protocol.S_NquestObjective> ObjectiveList {
+    private pbc::PopsicleList<global::S_NquestObjective> objective_ = new pbc::PopsicleList<global::S_NquestObjective>();
+    public scg::IList<global::S_NquestObjective> ObjectiveList {
       get { return objective_; }
     }
     public int ObjectiveCount {
       get { return objective_.Count; }
     }
-    public global::Gs.Protocol.S_NquestObjective GetObjective(int index) {
+    public global::S_NquestObjective GetObjective(int index) {
       return objective_[index];
     }
     
     public const int RewardFieldNumber = 52;
     private bool hasReward;
-    private global::Gs.Protocol.S_NquestReward reward_;
+    private global::S_NquestReward reward_;
     public bool HasReward {
       get { return hasReward; }
     }
-    public global::Gs.Protocol.S_NquestReward Reward {
-      get { return reward_ ?? global::Gs.Protocol.S_NquestReward.DefaultInstance; }
+    public global::S_NquestReward Reward {
+      get { return reward_ ?? global::S_NquestReward.DefaultInstance; }
     }
     
     public override bool IsInitialized {
@@ -414,10 +413,10 @@ namespace Gs.Protocol {
         if (hasScript) {
           size += pb::CodedOutputStream.ComputeMessageSize(19, Script);
         }
-        foreach(global::Gs.Protocol.S_NquestTrigger element in TriggerList) {
+        foreach(global::S_NquestTrigger element in TriggerList) {
           size += pb::CodedOutputStream.ComputeMessageSize(50, element);
         }
-        foreach(global::Gs.Protocol.S_NquestObjective element in ObjectiveList) {
+        foreach(global::S_NquestObjective element in ObjectiveList) {
           size += pb::CodedOutputStream.ComputeMessageSize(51, element);
         }
         if (hasReward) {
@@ -525,7 +524,7 @@ namespace Gs.Protocol {
       }
       
       public override S_Nquest DefaultInstanceForType {
-        get { return global::Gs.Protocol.S_Nquest.DefaultInstance; }
+        get { return global::S_Nquest.DefaultInstance; }
       }
       
       public override S_Nquest BuildPartial() {
@@ -546,7 +545,7 @@ namespace Gs.Protocol {
       }
       
       public override Builder MergeFrom(S_Nquest other) {
-        if (other == global::Gs.Protocol.S_Nquest.DefaultInstance) return this;
+        if (other == global::S_Nquest.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasId) {
           Id = other.Id;
@@ -719,7 +718,7 @@ namespace Gs.Protocol {
               break;
             }
             case 154: {
-              global::Gs.Protocol.QuestScriptInfo.Builder subBuilder = global::Gs.Protocol.QuestScriptInfo.CreateBuilder();
+              global::QuestScriptInfo.Builder subBuilder = global::QuestScriptInfo.CreateBuilder();
               if (result.hasScript) {
                 subBuilder.MergeFrom(Script);
               }
@@ -728,15 +727,15 @@ namespace Gs.Protocol {
               break;
             }
             case 402: {
-              input.ReadMessageArray(tag, field_name, result.trigger_, global::Gs.Protocol.S_NquestTrigger.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.trigger_, global::S_NquestTrigger.DefaultInstance, extensionRegistry);
               break;
             }
             case 410: {
-              input.ReadMessageArray(tag, field_name, result.objective_, global::Gs.Protocol.S_NquestObjective.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.objective_, global::S_NquestObjective.DefaultInstance, extensionRegistry);
               break;
             }
             case 418: {
-              global::Gs.Protocol.S_NquestReward.Builder subBuilder = global::Gs.Protocol.S_NquestReward.CreateBuilder();
+              global::S_NquestReward.Builder subBuilder = global::S_NquestReward.CreateBuilder();
               if (result.hasReward) {
                 subBuilder.MergeFrom(Reward);
               }
@@ -1122,30 +1121,30 @@ namespace Gs.Protocol {
       public bool HasScript {
         get { return result.hasScript; }
       }
-      public global::Gs.Protocol.QuestScriptInfo Script {
+      public global::QuestScriptInfo Script {
         get { return result.Script; }
         set { SetScript(value); }
       }
-      public Builder SetScript(global::Gs.Protocol.QuestScriptInfo value) {
+      public Builder SetScript(global::QuestScriptInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasScript = true;
         result.script_ = value;
         return this;
       }
-      public Builder SetScript(global::Gs.Protocol.QuestScriptInfo.Builder builderForValue) {
+      public Builder SetScript(global::QuestScriptInfo.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasScript = true;
         result.script_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeScript(global::Gs.Protocol.QuestScriptInfo value) {
+      public Builder MergeScript(global::QuestScriptInfo value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasScript &&
-            result.script_ != global::Gs.Protocol.QuestScriptInfo.DefaultInstance) {
-            result.script_ = global::Gs.Protocol.QuestScriptInfo.CreateBuilder(result.script_).MergeFrom(value).BuildPartial();
+            result.script_ != global::QuestScriptInfo.DefaultInstance) {
+            result.script_ = global::QuestScriptInfo.CreateBuilder(result.script_).MergeFrom(value).BuildPartial();
         } else {
           result.script_ = value;
         }
@@ -1160,40 +1159,40 @@ namespace Gs.Protocol {
       }
       
       
-      public pbc::IPopsicleList<global::Gs.Protocol.S_NquestTrigger> TriggerList {
+      public pbc::IPopsicleList<global::S_NquestTrigger> TriggerList {
         get { return PrepareBuilder().trigger_; }
       }
       public int TriggerCount {
         get { return result.TriggerCount; }
       }
-      public global::Gs.Protocol.S_NquestTrigger GetTrigger(int index) {
+      public global::S_NquestTrigger GetTrigger(int index) {
         return result.GetTrigger(index);
       }
-      public Builder SetTrigger(int index, global::Gs.Protocol.S_NquestTrigger value) {
+      public Builder SetTrigger(int index, global::S_NquestTrigger value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.trigger_[index] = value;
         return this;
       }
-      public Builder SetTrigger(int index, global::Gs.Protocol.S_NquestTrigger.Builder builderForValue) {
+      public Builder SetTrigger(int index, global::S_NquestTrigger.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.trigger_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddTrigger(global::Gs.Protocol.S_NquestTrigger value) {
+      public Builder AddTrigger(global::S_NquestTrigger value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.trigger_.Add(value);
         return this;
       }
-      public Builder AddTrigger(global::Gs.Protocol.S_NquestTrigger.Builder builderForValue) {
+      public Builder AddTrigger(global::S_NquestTrigger.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.trigger_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeTrigger(scg::IEnumerable<global::Gs.Protocol.S_NquestTrigger> values) {
+      public Builder AddRangeTrigger(scg::IEnumerable<global::S_NquestTrigger> values) {
         PrepareBuilder();
         result.trigger_.Add(values);
         return this;
@@ -1204,40 +1203,40 @@ namespace Gs.Protocol {
         return this;
       }
       
-      public pbc::IPopsicleList<global::Gs.Protocol.S_NquestObjective> ObjectiveList {
+      public pbc::IPopsicleList<global::S_NquestObjective> ObjectiveList {
         get { return PrepareBuilder().objective_; }
       }
       public int ObjectiveCount {
         get { return result.ObjectiveCount; }
       }
-      public global::Gs.Protocol.S_NquestObjective GetObjective(int index) {
+      public global::S_NquestObjective GetObjective(int index) {
         return result.GetObjective(index);
       }
-      public Builder SetObjective(int index, global::Gs.Protocol.S_NquestObjective value) {
+      public Builder SetObjective(int index, global::S_NquestObjective value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.objective_[index] = value;
         return this;
       }
-      public Builder SetObjective(int index, global::Gs.Protocol.S_NquestObjective.Builder builderForValue) {
+      public Builder SetObjective(int index, global::S_NquestObjective.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.objective_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddObjective(global::Gs.Protocol.S_NquestObjective value) {
+      public Builder AddObjective(global::S_NquestObjective value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.objective_.Add(value);
         return this;
       }
-      public Builder AddObjective(global::Gs.Protocol.S_NquestObjective.Builder builderForValue) {
+      public Builder AddObjective(global::S_NquestObjective.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.objective_.Add(builderForValue.Build());
         return this;
       }
-      public Builder AddRangeObjective(scg::IEnumerable<global::Gs.Protocol.S_NquestObjective> values) {
+      public Builder AddRangeObjective(scg::IEnumerable<global::S_NquestObjective> values) {
         PrepareBuilder();
         result.objective_.Add(values);
         return this;
@@ -1251,30 +1250,30 @@ namespace Gs.Protocol {
       public bool HasReward {
         get { return result.hasReward; }
       }
-      public global::Gs.Protocol.S_NquestReward Reward {
+      public global::S_NquestReward Reward {
         get { return result.Reward; }
         set { SetReward(value); }
       }
-      public Builder SetReward(global::Gs.Protocol.S_NquestReward value) {
+      public Builder SetReward(global::S_NquestReward value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.hasReward = true;
         result.reward_ = value;
         return this;
       }
-      public Builder SetReward(global::Gs.Protocol.S_NquestReward.Builder builderForValue) {
+      public Builder SetReward(global::S_NquestReward.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.hasReward = true;
         result.reward_ = builderForValue.Build();
         return this;
       }
-      public Builder MergeReward(global::Gs.Protocol.S_NquestReward value) {
+      public Builder MergeReward(global::S_NquestReward value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         if (result.hasReward &&
-            result.reward_ != global::Gs.Protocol.S_NquestReward.DefaultInstance) {
-            result.reward_ = global::Gs.Protocol.S_NquestReward.CreateBuilder(result.reward_).MergeFrom(value).BuildPartial();
+            result.reward_ != global::S_NquestReward.DefaultInstance) {
+            result.reward_ = global::S_NquestReward.CreateBuilder(result.reward_).MergeFrom(value).BuildPartial();
         } else {
           result.reward_ = value;
         }
@@ -1292,5 +1291,4 @@ namespace Gs.Protocol {
   
   #endregion
   
-}
 #endregion Designer generated code

@@ -14,8 +14,6 @@ using pb = global::Google.ProtocolBuffers;
 using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
-namespace Haremin.Proto {
-  namespace Msg {
   /// <summary>
   /// Message for one character: an optional int id on field 4 and a repeated list of MemoryState
   /// messages on field 1. Every change goes through Builder, because instances expose only getters.
@@ -49,7 +47,7 @@ namespace Haremin.Proto {
     /// <summary>
     /// Stays writable while a builder owns the instance; MakeReadOnly freezes it at build time.
     /// </summary>
-    private pbc::PopsicleList<global::Haremin.Proto.Msg.MemoryState> memory_ = new pbc::PopsicleList<global::Haremin.Proto.Msg.MemoryState>();
+    private pbc::PopsicleList<global::MemoryState> memory_ = new pbc::PopsicleList<global::MemoryState>();
     
     public const int GirlidFieldNumber = 4;
     /// <summary>
@@ -78,13 +76,13 @@ namespace Haremin.Proto {
       get { return girlid_; }
     }
 
-    public scg::IList<global::Haremin.Proto.Msg.MemoryState> MemoryList {
+    public scg::IList<global::MemoryState> MemoryList {
       get { return memory_; }
     }
     public int MemoryCount {
       get { return memory_.Count; }
     }
-    public global::Haremin.Proto.Msg.MemoryState GetMemory(int index) {
+    public global::MemoryState GetMemory(int index) {
       return memory_[index];
     }
 
@@ -131,7 +129,7 @@ namespace Haremin.Proto {
         if (hasGirlid) {
           size += pb::CodedOutputStream.ComputeInt32Size(4, Girlid);
         }
-        foreach (global::Haremin.Proto.Msg.MemoryState element in MemoryList) {
+        foreach (global::MemoryState element in MemoryList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         memoizedSerializedSize = size;
@@ -251,7 +249,7 @@ namespace Haremin.Proto {
       }
       
       public override GirlMemory DefaultInstanceForType {
-        get { return global::Haremin.Proto.Msg.GirlMemory.DefaultInstance; }
+        get { return global::GirlMemory.DefaultInstance; }
       }
       
       /// <summary>
@@ -286,7 +284,7 @@ namespace Haremin.Proto {
       /// a girlid leaves 5 in place.
       /// </summary>
       public override Builder MergeFrom(GirlMemory other) {
-        if (other == global::Haremin.Proto.Msg.GirlMemory.DefaultInstance) return this;
+        if (other == global::GirlMemory.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasGirlid) {
           Girlid = other.Girlid;
@@ -340,7 +338,7 @@ namespace Haremin.Proto {
             case 10: {
               // Parses each length-delimited field-1 entry as a MemoryState, using the default
               // instance as the prototype, and appends it to the list.
-              input.ReadMessageArray(tag, field_name, result.memory_, global::Haremin.Proto.Msg.MemoryState.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.memory_, global::MemoryState.DefaultInstance, extensionRegistry);
               break;
             }
             case 32: {
@@ -389,20 +387,20 @@ namespace Haremin.Proto {
       /// Returns the writable list itself, copying first if result is shared. Changes made through
       /// it land in the message being built, and after BuildPartial this same list is frozen.
       /// </summary>
-      public pbc::IPopsicleList<global::Haremin.Proto.Msg.MemoryState> MemoryList {
+      public pbc::IPopsicleList<global::MemoryState> MemoryList {
         get { return PrepareBuilder().memory_; }
       }
       public int MemoryCount {
         get { return result.MemoryCount; }
       }
-      public global::Haremin.Proto.Msg.MemoryState GetMemory(int index) {
+      public global::MemoryState GetMemory(int index) {
         return result.GetMemory(index);
       }
       /// <summary>
       /// The null check runs before PrepareBuilder, so a rejected call leaves the builder
       /// untouched.
       /// </summary>
-      public Builder SetMemory(int index, global::Haremin.Proto.Msg.MemoryState value) {
+      public Builder SetMemory(int index, global::MemoryState value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.memory_[index] = value;
@@ -411,19 +409,19 @@ namespace Haremin.Proto {
       /// <summary>
       /// Calls Build on the given builder and stores that message, not the builder.
       /// </summary>
-      public Builder SetMemory(int index, global::Haremin.Proto.Msg.MemoryState.Builder builderForValue) {
+      public Builder SetMemory(int index, global::MemoryState.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.memory_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddMemory(global::Haremin.Proto.Msg.MemoryState value) {
+      public Builder AddMemory(global::MemoryState value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.memory_.Add(value);
         return this;
       }
-      public Builder AddMemory(global::Haremin.Proto.Msg.MemoryState.Builder builderForValue) {
+      public Builder AddMemory(global::MemoryState.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.memory_.Add(builderForValue.Build());
@@ -432,7 +430,7 @@ namespace Haremin.Proto {
       /// <summary>
       /// Appends the items in sequence order after the existing entries.
       /// </summary>
-      public Builder AddRangeMemory(scg::IEnumerable<global::Haremin.Proto.Msg.MemoryState> values) {
+      public Builder AddRangeMemory(scg::IEnumerable<global::MemoryState> values) {
         PrepareBuilder();
         result.memory_.Add(values);
         return this;
@@ -448,7 +446,7 @@ namespace Haremin.Proto {
     /// is first used; the comparison result is discarded.
     /// </summary>
     static GirlMemory() {
-      object.ReferenceEquals(global::Haremin.Proto.Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
@@ -469,7 +467,7 @@ namespace Haremin.Proto {
     private static readonly uint[] _girlMemorySetFieldTags = new uint[] { 10, 24 };
 
     public const int GirlMemoryFieldNumber = 1;
-    private pbc::PopsicleList<global::Haremin.Proto.Msg.GirlMemory> girlMemory_ = new pbc::PopsicleList<global::Haremin.Proto.Msg.GirlMemory>();
+    private pbc::PopsicleList<global::GirlMemory> girlMemory_ = new pbc::PopsicleList<global::GirlMemory>();
     
     public const int VersionFieldNumber = 3;
     /// <summary>
@@ -490,13 +488,13 @@ namespace Haremin.Proto {
       get { return this; }
     }
     
-    public scg::IList<global::Haremin.Proto.Msg.GirlMemory> GirlMemoryList {
+    public scg::IList<global::GirlMemory> GirlMemoryList {
       get { return girlMemory_; }
     }
     public int GirlMemoryCount {
       get { return girlMemory_.Count; }
     }
-    public global::Haremin.Proto.Msg.GirlMemory GetGirlMemory(int index) {
+    public global::GirlMemory GetGirlMemory(int index) {
       return girlMemory_[index];
     }
     
@@ -538,7 +536,7 @@ namespace Haremin.Proto {
         if (size != -1) return size;
         
         size = 0;
-        foreach (global::Haremin.Proto.Msg.GirlMemory element in GirlMemoryList) {
+        foreach (global::GirlMemory element in GirlMemoryList) {
           size += pb::CodedOutputStream.ComputeMessageSize(1, element);
         }
         if (hasVersion) {
@@ -628,7 +626,7 @@ namespace Haremin.Proto {
       }
       
       public override GirlMemorySet DefaultInstanceForType {
-        get { return global::Haremin.Proto.Msg.GirlMemorySet.DefaultInstance; }
+        get { return global::GirlMemorySet.DefaultInstance; }
       }
       
       /// <summary>
@@ -657,7 +655,7 @@ namespace Haremin.Proto {
       /// character gives two entries for it. The version is overwritten only when other has one.
       /// </summary>
       public override Builder MergeFrom(GirlMemorySet other) {
-        if (other == global::Haremin.Proto.Msg.GirlMemorySet.DefaultInstance) return this;
+        if (other == global::GirlMemorySet.DefaultInstance) return this;
         PrepareBuilder();
         if (other.girlMemory_.Count != 0) {
           result.girlMemory_.Add(other.girlMemory_);
@@ -704,7 +702,7 @@ namespace Haremin.Proto {
             case 10: {
               // Each field-1 entry is parsed as a full GirlMemory, which in turn parses its own
               // MemoryState list.
-              input.ReadMessageArray(tag, field_name, result.girlMemory_, global::Haremin.Proto.Msg.GirlMemory.DefaultInstance, extensionRegistry);
+              input.ReadMessageArray(tag, field_name, result.girlMemory_, global::GirlMemory.DefaultInstance, extensionRegistry);
               break;
             }
             case 24: {
@@ -722,37 +720,37 @@ namespace Haremin.Proto {
       /// <summary>
       /// Live list of the message being built; it is copied first if shared.
       /// </summary>
-      public pbc::IPopsicleList<global::Haremin.Proto.Msg.GirlMemory> GirlMemoryList {
+      public pbc::IPopsicleList<global::GirlMemory> GirlMemoryList {
         get { return PrepareBuilder().girlMemory_; }
       }
       public int GirlMemoryCount {
         get { return result.GirlMemoryCount; }
       }
-      public global::Haremin.Proto.Msg.GirlMemory GetGirlMemory(int index) {
+      public global::GirlMemory GetGirlMemory(int index) {
         return result.GetGirlMemory(index);
       }
       /// <summary>
       /// Replaces the record at index with no merging; null throws before any copy is made.
       /// </summary>
-      public Builder SetGirlMemory(int index, global::Haremin.Proto.Msg.GirlMemory value) {
+      public Builder SetGirlMemory(int index, global::GirlMemory value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlMemory_[index] = value;
         return this;
       }
-      public Builder SetGirlMemory(int index, global::Haremin.Proto.Msg.GirlMemory.Builder builderForValue) {
+      public Builder SetGirlMemory(int index, global::GirlMemory.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlMemory_[index] = builderForValue.Build();
         return this;
       }
-      public Builder AddGirlMemory(global::Haremin.Proto.Msg.GirlMemory value) {
+      public Builder AddGirlMemory(global::GirlMemory value) {
         pb::ThrowHelper.ThrowIfNull(value, "value");
         PrepareBuilder();
         result.girlMemory_.Add(value);
         return this;
       }
-      public Builder AddGirlMemory(global::Haremin.Proto.Msg.GirlMemory.Builder builderForValue) {
+      public Builder AddGirlMemory(global::GirlMemory.Builder builderForValue) {
         pb::ThrowHelper.ThrowIfNull(builderForValue, "builderForValue");
         PrepareBuilder();
         result.girlMemory_.Add(builderForValue.Build());
@@ -761,7 +759,7 @@ namespace Haremin.Proto {
       /// <summary>
       /// Appends every record from the sequence after the existing ones.
       /// </summary>
-      public Builder AddRangeGirlMemory(scg::IEnumerable<global::Haremin.Proto.Msg.GirlMemory> values) {
+      public Builder AddRangeGirlMemory(scg::IEnumerable<global::GirlMemory> values) {
         PrepareBuilder();
         result.girlMemory_.Add(values);
         return this;
@@ -802,7 +800,7 @@ namespace Haremin.Proto {
     /// Forces Msg's static initialization to run before this type is used.
     /// </summary>
     static GirlMemorySet() {
-      object.ReferenceEquals(global::Haremin.Proto.Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
@@ -1012,7 +1010,7 @@ namespace Haremin.Proto {
       }
       
       public override MyMemoryState DefaultInstanceForType {
-        get { return global::Haremin.Proto.Msg.MyMemoryState.DefaultInstance; }
+        get { return global::MyMemoryState.DefaultInstance; }
       }
       
       /// <summary>
@@ -1042,7 +1040,7 @@ namespace Haremin.Proto {
       /// state 2.
       /// </summary>
       public override Builder MergeFrom(MyMemoryState other) {
-        if (other == global::Haremin.Proto.Msg.MyMemoryState.DefaultInstance) return this;
+        if (other == global::MyMemoryState.DefaultInstance) return this;
         PrepareBuilder();
         if (other.HasId) {
           Id = other.Id;
@@ -1178,10 +1176,8 @@ namespace Haremin.Proto {
     /// Forces Msg's static initialization to run before this type is first used.
     /// </summary>
     static MyMemoryState() {
-      object.ReferenceEquals(global::Haremin.Proto.Msg.Msg.Descriptor, null);
+      object.ReferenceEquals(global::Msg.Descriptor, null);
     }
   }
   
-  }
-}
 #endregion

@@ -1,0 +1,178 @@
+using pb = global::Google.ProtocolBuffers;
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+public sealed class DatingPlaceInfo : pb::GeneratedMessageLite<DatingPlaceInfo, DatingPlaceInfo.Builder> {
+  private DatingPlaceInfo() { }
+  private static readonly DatingPlaceInfo defaultInstance = new DatingPlaceInfo().MakeReadOnly();
+  private static readonly string[] _datingPlaceInfoFieldNames = new string[] { };
+  private static readonly uint[] _datingPlaceInfoFieldTags = new uint[] { };
+  public static DatingPlaceInfo DefaultInstance {
+    get { return defaultInstance; }
+  }
+  
+  public override DatingPlaceInfo DefaultInstanceForType {
+    get { return DefaultInstance; }
+  }
+  
+  protected override DatingPlaceInfo ThisMessage {
+    get { return this; }
+  }
+  
+  public override bool IsInitialized {
+    get {
+      return true;
+    }
+  }
+  
+  public override void WriteTo(pb::ICodedOutputStream output) {
+    int size = SerializedSize;
+    string[] field_names = _datingPlaceInfoFieldNames;
+  }
+  
+  private int memoizedSerializedSize = -1;
+  public override int SerializedSize {
+    get {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+  }
+  
+  public override void PrintTo(global::System.IO.TextWriter writer) {
+  }
+  
+  public static DatingPlaceInfo ParseFrom(pb::ICodedInputStream input) {
+    return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+  }
+  private DatingPlaceInfo MakeReadOnly() {
+    return this;
+  }
+  
+  public static Builder CreateBuilder() { return new Builder(); }
+  public override Builder ToBuilder() { return CreateBuilder(this); }
+  public override Builder CreateBuilderForType() { return new Builder(); }
+  public static Builder CreateBuilder(DatingPlaceInfo prototype) {
+    return new Builder(prototype);
+  }
+  
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed class Builder : pb::GeneratedBuilderLite<DatingPlaceInfo, Builder> {
+    protected override Builder ThisBuilder {
+      get { return this; }
+    }
+    public Builder() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+    }
+    internal Builder(DatingPlaceInfo cloneFrom) {
+      result = cloneFrom;
+      resultIsReadOnly = true;
+    }
+    
+    private bool resultIsReadOnly;
+    private DatingPlaceInfo result;
+    
+    private DatingPlaceInfo PrepareBuilder() {
+      if (resultIsReadOnly) {
+        DatingPlaceInfo original = result;
+        result = new DatingPlaceInfo();
+        resultIsReadOnly = false;
+        MergeFrom(original);
+      }
+      return result;
+    }
+    
+    public override bool IsInitialized {
+      get { return result.IsInitialized; }
+    }
+    
+    protected override DatingPlaceInfo MessageBeingBuilt {
+      get { return PrepareBuilder(); }
+    }
+    
+    public override Builder Clear() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+      return this;
+    }
+    
+    public override Builder Clone() {
+      if (resultIsReadOnly) {
+        return new Builder(result);
+      } else {
+        return new Builder().MergeFrom(result);
+      }
+    }
+    
+    public override DatingPlaceInfo DefaultInstanceForType {
+      get { return global::DatingPlaceInfo.DefaultInstance; }
+    }
+    
+    public override DatingPlaceInfo BuildPartial() {
+      if (resultIsReadOnly) {
+        return result;
+      }
+      resultIsReadOnly = true;
+      return result.MakeReadOnly();
+    }
+    
+    public override Builder MergeFrom(pb::IMessageLite other) {
+      if (other is DatingPlaceInfo) {
+        return MergeFrom((DatingPlaceInfo) other);
+      } else {
+        base.MergeFrom(other);
+        return this;
+      }
+    }
+    
+    public override Builder MergeFrom(DatingPlaceInfo other) {
+      if (other == global::DatingPlaceInfo.DefaultInstance) return this;
+      PrepareBuilder();
+      return this;
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input) {
+      return MergeFrom(input, (pb::ExtensionRegistry) null);
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      PrepareBuilder();
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name)) {
+        if(tag == 0 && field_name != null) {
+          int field_ordinal = global::System.Array.BinarySearch(_datingPlaceInfoFieldNames, field_name, global::System.StringComparer.Ordinal);
+          if(field_ordinal >= 0)
+            tag = _datingPlaceInfoFieldTags[field_ordinal];
+          else {
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            continue;
+          }
+        }
+        switch (tag) {
+          case 0: {
+            throw pb::InvalidProtocolBufferException.InvalidTag();
+          }
+          default: {
+            if (pb::WireFormat.IsEndGroupTag(tag)) {
+              return this;
+            }
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            break;
+          }
+        }
+      }
+      
+      return this;
+    }
+    
+  }
+  static DatingPlaceInfo() {
+    object.ReferenceEquals(global::Msg.Descriptor, null);
+  }
+}

@@ -1,0 +1,178 @@
+using pb = global::Google.ProtocolBuffers;
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+public sealed class GLink : pb::GeneratedMessageLite<GLink, GLink.Builder> {
+  private GLink() { }
+  private static readonly GLink defaultInstance = new GLink().MakeReadOnly();
+  private static readonly string[] _gLinkFieldNames = new string[] { };
+  private static readonly uint[] _gLinkFieldTags = new uint[] { };
+  public static GLink DefaultInstance {
+    get { return defaultInstance; }
+  }
+  
+  public override GLink DefaultInstanceForType {
+    get { return DefaultInstance; }
+  }
+  
+  protected override GLink ThisMessage {
+    get { return this; }
+  }
+  
+  public override bool IsInitialized {
+    get {
+      return true;
+    }
+  }
+  
+  public override void WriteTo(pb::ICodedOutputStream output) {
+    int size = SerializedSize;
+    string[] field_names = _gLinkFieldNames;
+  }
+  
+  private int memoizedSerializedSize = -1;
+  public override int SerializedSize {
+    get {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+  }
+  
+  public override void PrintTo(global::System.IO.TextWriter writer) {
+  }
+  
+  public static GLink ParseFrom(pb::ICodedInputStream input) {
+    return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+  }
+  private GLink MakeReadOnly() {
+    return this;
+  }
+  
+  public static Builder CreateBuilder() { return new Builder(); }
+  public override Builder ToBuilder() { return CreateBuilder(this); }
+  public override Builder CreateBuilderForType() { return new Builder(); }
+  public static Builder CreateBuilder(GLink prototype) {
+    return new Builder(prototype);
+  }
+  
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed class Builder : pb::GeneratedBuilderLite<GLink, Builder> {
+    protected override Builder ThisBuilder {
+      get { return this; }
+    }
+    public Builder() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+    }
+    internal Builder(GLink cloneFrom) {
+      result = cloneFrom;
+      resultIsReadOnly = true;
+    }
+    
+    private bool resultIsReadOnly;
+    private GLink result;
+    
+    private GLink PrepareBuilder() {
+      if (resultIsReadOnly) {
+        GLink original = result;
+        result = new GLink();
+        resultIsReadOnly = false;
+        MergeFrom(original);
+      }
+      return result;
+    }
+    
+    public override bool IsInitialized {
+      get { return result.IsInitialized; }
+    }
+    
+    protected override GLink MessageBeingBuilt {
+      get { return PrepareBuilder(); }
+    }
+    
+    public override Builder Clear() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+      return this;
+    }
+    
+    public override Builder Clone() {
+      if (resultIsReadOnly) {
+        return new Builder(result);
+      } else {
+        return new Builder().MergeFrom(result);
+      }
+    }
+    
+    public override GLink DefaultInstanceForType {
+      get { return global::GLink.DefaultInstance; }
+    }
+    
+    public override GLink BuildPartial() {
+      if (resultIsReadOnly) {
+        return result;
+      }
+      resultIsReadOnly = true;
+      return result.MakeReadOnly();
+    }
+    
+    public override Builder MergeFrom(pb::IMessageLite other) {
+      if (other is GLink) {
+        return MergeFrom((GLink) other);
+      } else {
+        base.MergeFrom(other);
+        return this;
+      }
+    }
+    
+    public override Builder MergeFrom(GLink other) {
+      if (other == global::GLink.DefaultInstance) return this;
+      PrepareBuilder();
+      return this;
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input) {
+      return MergeFrom(input, (pb::ExtensionRegistry) null);
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      PrepareBuilder();
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name)) {
+        if(tag == 0 && field_name != null) {
+          int field_ordinal = global::System.Array.BinarySearch(_gLinkFieldNames, field_name, global::System.StringComparer.Ordinal);
+          if(field_ordinal >= 0)
+            tag = _gLinkFieldTags[field_ordinal];
+          else {
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            continue;
+          }
+        }
+        switch (tag) {
+          case 0: {
+            throw pb::InvalidProtocolBufferException.InvalidTag();
+          }
+          default: {
+            if (pb::WireFormat.IsEndGroupTag(tag)) {
+              return this;
+            }
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            break;
+          }
+        }
+      }
+      
+      return this;
+    }
+    
+  }
+  static GLink() {
+    object.ReferenceEquals(global::Msg.Descriptor, null);
+  }
+}

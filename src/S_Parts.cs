@@ -1,0 +1,178 @@
+using pb = global::Google.ProtocolBuffers;
+
+[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+public sealed class S_Parts : pb::GeneratedMessageLite<S_Parts, S_Parts.Builder> {
+  private S_Parts() { }
+  private static readonly S_Parts defaultInstance = new S_Parts().MakeReadOnly();
+  private static readonly string[] _s_PartsFieldNames = new string[] { };
+  private static readonly uint[] _s_PartsFieldTags = new uint[] { };
+  public static S_Parts DefaultInstance {
+    get { return defaultInstance; }
+  }
+  
+  public override S_Parts DefaultInstanceForType {
+    get { return DefaultInstance; }
+  }
+  
+  protected override S_Parts ThisMessage {
+    get { return this; }
+  }
+  
+  public override bool IsInitialized {
+    get {
+      return true;
+    }
+  }
+  
+  public override void WriteTo(pb::ICodedOutputStream output) {
+    int size = SerializedSize;
+    string[] field_names = _s_PartsFieldNames;
+  }
+  
+  private int memoizedSerializedSize = -1;
+  public override int SerializedSize {
+    get {
+      int size = memoizedSerializedSize;
+      if (size != -1) return size;
+      
+      size = 0;
+      memoizedSerializedSize = size;
+      return size;
+    }
+  }
+  
+  public override void PrintTo(global::System.IO.TextWriter writer) {
+  }
+  
+  public static S_Parts ParseFrom(pb::ICodedInputStream input) {
+    return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+  }
+  private S_Parts MakeReadOnly() {
+    return this;
+  }
+  
+  public static Builder CreateBuilder() { return new Builder(); }
+  public override Builder ToBuilder() { return CreateBuilder(this); }
+  public override Builder CreateBuilderForType() { return new Builder(); }
+  public static Builder CreateBuilder(S_Parts prototype) {
+    return new Builder(prototype);
+  }
+  
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+  [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
+  public sealed class Builder : pb::GeneratedBuilderLite<S_Parts, Builder> {
+    protected override Builder ThisBuilder {
+      get { return this; }
+    }
+    public Builder() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+    }
+    internal Builder(S_Parts cloneFrom) {
+      result = cloneFrom;
+      resultIsReadOnly = true;
+    }
+    
+    private bool resultIsReadOnly;
+    private S_Parts result;
+    
+    private S_Parts PrepareBuilder() {
+      if (resultIsReadOnly) {
+        S_Parts original = result;
+        result = new S_Parts();
+        resultIsReadOnly = false;
+        MergeFrom(original);
+      }
+      return result;
+    }
+    
+    public override bool IsInitialized {
+      get { return result.IsInitialized; }
+    }
+    
+    protected override S_Parts MessageBeingBuilt {
+      get { return PrepareBuilder(); }
+    }
+    
+    public override Builder Clear() {
+      result = DefaultInstance;
+      resultIsReadOnly = true;
+      return this;
+    }
+    
+    public override Builder Clone() {
+      if (resultIsReadOnly) {
+        return new Builder(result);
+      } else {
+        return new Builder().MergeFrom(result);
+      }
+    }
+    
+    public override S_Parts DefaultInstanceForType {
+      get { return global::S_Parts.DefaultInstance; }
+    }
+    
+    public override S_Parts BuildPartial() {
+      if (resultIsReadOnly) {
+        return result;
+      }
+      resultIsReadOnly = true;
+      return result.MakeReadOnly();
+    }
+    
+    public override Builder MergeFrom(pb::IMessageLite other) {
+      if (other is S_Parts) {
+        return MergeFrom((S_Parts) other);
+      } else {
+        base.MergeFrom(other);
+        return this;
+      }
+    }
+    
+    public override Builder MergeFrom(S_Parts other) {
+      if (other == global::S_Parts.DefaultInstance) return this;
+      PrepareBuilder();
+      return this;
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input) {
+      return MergeFrom(input, (pb::ExtensionRegistry) null);
+    }
+    
+    public override Builder MergeFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+      PrepareBuilder();
+      uint tag;
+      string field_name;
+      while (input.ReadTag(out tag, out field_name)) {
+        if(tag == 0 && field_name != null) {
+          int field_ordinal = global::System.Array.BinarySearch(_s_PartsFieldNames, field_name, global::System.StringComparer.Ordinal);
+          if(field_ordinal >= 0)
+            tag = _s_PartsFieldTags[field_ordinal];
+          else {
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            continue;
+          }
+        }
+        switch (tag) {
+          case 0: {
+            throw pb::InvalidProtocolBufferException.InvalidTag();
+          }
+          default: {
+            if (pb::WireFormat.IsEndGroupTag(tag)) {
+              return this;
+            }
+            ParseUnknownField(input, extensionRegistry, tag, field_name);
+            break;
+          }
+        }
+      }
+      
+      return this;
+    }
+    
+  }
+  static S_Parts() {
+    object.ReferenceEquals(global::GameDataType.Descriptor, null);
+  }
+}
