@@ -17,12 +17,6 @@ using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
   public sealed partial class Builder : pb::GeneratedBuilderLite<S_GirlInfo, Builder> {
-    /// <summary>
-    /// The message instance that every member below reads and writes. Presence flags and values
-    /// both live on it rather than on the builder, so Has and value getters report whatever the
-    /// last Set or Clear left there.
-    /// </summary>
-    private S_GirlInfo result;
 
 
     /// <summary>

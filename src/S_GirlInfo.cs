@@ -14,8 +14,6 @@ using pbc = global::Google.ProtocolBuffers.Collections;
 using pbd = global::Google.ProtocolBuffers.Descriptors;
 using scg = global::System.Collections.Generic;
 #region Messages
-[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-[global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
 public sealed partial class S_GirlInfo : pb::GeneratedMessageLite<S_GirlInfo, S_GirlInfo.Builder> {
   /// <summary>
   /// Adds up the encoded size of every present field in one pass. Nested messages and length

@@ -829,18 +829,42 @@ using scg = global::System.Collections.Generic;
     public const int BodyShapesFieldNumber = 68;
     private bool hasBodyShapes;
     private string bodyShapes_ = string.Empty;
+    public bool HasBodyShapes {
+      get { return hasBodyShapes; }
+    }
+    public string BodyShapes {
+      get { return bodyShapes_; }
+    }
     
     public const int OccupationFieldNumber = 69;
     private bool hasOccupation;
     private string occupation_ = string.Empty;
+    public bool HasOccupation {
+      get { return hasOccupation; }
+    }
+    public string Occupation {
+      get { return occupation_; }
+    }
     
     public const int HobbyFieldNumber = 70;
     private bool hasHobby;
     private string hobby_ = string.Empty;
+    public bool HasHobby {
+      get { return hasHobby; }
+    }
+    public string Hobby {
+      get { return hobby_; }
+    }
     
     public const int NationalityFieldNumber = 71;
     private bool hasNationality;
     private string nationality_ = string.Empty;
+    public bool HasNationality {
+      get { return hasNationality; }
+    }
+    public string Nationality {
+      get { return nationality_; }
+    }
     
     /// <summary>
     /// Varint int, tag 72*8 = 576.
@@ -848,10 +872,22 @@ using scg = global::System.Collections.Generic;
     public const int OrderFieldNumber = 72;
     private bool hasOrder;
     private int order_;
+    public bool HasOrder {
+      get { return hasOrder; }
+    }
+    public int Order {
+      get { return order_; }
+    }
     
     public const int AppellationFieldNumber = 73;
     private bool hasAppellation;
     private string appellation_ = string.Empty;
+    public bool HasAppellation {
+      get { return hasAppellation; }
+    }
+    public string Appellation {
+      get { return appellation_; }
+    }
     
     /// <summary>
     /// Holds one int, not a list; the only repeated field in this record is SGirlExpansionCritSet.
@@ -859,6 +895,12 @@ using scg = global::System.Collections.Generic;
     public const int SkillsFieldNumber = 74;
     private bool hasSkills;
     private int skills_;
+    public bool HasSkills {
+      get { return hasSkills; }
+    }
+    public int Skills {
+      get { return skills_; }
+    }
     
     /// <summary>
     /// Float, tag 75*8+5 = 605. RideCoolTime below follows the same form at 613.
@@ -866,10 +908,22 @@ using scg = global::System.Collections.Generic;
     public const int DateCoolTimeFieldNumber = 75;
     private bool hasDateCoolTime;
     private float dateCoolTime_;
+    public bool HasDateCoolTime {
+      get { return hasDateCoolTime; }
+    }
+    public float DateCoolTime {
+      get { return dateCoolTime_; }
+    }
     
     public const int RideCoolTimeFieldNumber = 76;
     private bool hasRideCoolTime;
     private float rideCoolTime_;
+    public bool HasRideCoolTime {
+      get { return hasRideCoolTime; }
+    }
+    public float RideCoolTime {
+      get { return rideCoolTime_; }
+    }
     
     /// <summary>
     /// Birthday is text, tag 77*8+2 = 618.
@@ -877,18 +931,42 @@ using scg = global::System.Collections.Generic;
     public const int BirthdayFieldNumber = 77;
     private bool hasBirthday;
     private string birthday_ = string.Empty;
+    public bool HasBirthday {
+      get { return hasBirthday; }
+    }
+    public string Birthday {
+      get { return birthday_; }
+    }
     
     public const int CarLevelFieldNumber = 78;
     private bool hasCarLevel;
     private int carLevel_;
+    public bool HasCarLevel {
+      get { return hasCarLevel; }
+    }
+    public int CarLevel {
+      get { return carLevel_; }
+    }
     
     public const int CuriosityTimeFieldNumber = 79;
     private bool hasCuriosityTime;
     private int curiosityTime_;
+    public bool HasCuriosityTime {
+      get { return hasCuriosityTime; }
+    }
+    public int CuriosityTime {
+      get { return curiosityTime_; }
+    }
     
     public const int CuriosityCountFieldNumber = 80;
     private bool hasCuriosityCount;
     private int curiosityCount_;
+    public bool HasCuriosityCount {
+      get { return hasCuriosityCount; }
+    }
+    public int CuriosityCount {
+      get { return curiosityCount_; }
+    }
     
     /// <summary>
     /// AttrType is an int, while AttrBase and AttrBonus, the next two fields, are floats.
@@ -896,30 +974,72 @@ using scg = global::System.Collections.Generic;
     public const int AttrTypeFieldNumber = 81;
     private bool hasAttrType;
     private int attrType_;
+    public bool HasAttrType {
+      get { return hasAttrType; }
+    }
+    public int AttrType {
+      get { return attrType_; }
+    }
     
     public const int AttrBaseFieldNumber = 82;
     private bool hasAttrBase;
     private float attrBase_;
+    public bool HasAttrBase {
+      get { return hasAttrBase; }
+    }
+    public float AttrBase {
+      get { return attrBase_; }
+    }
     
     public const int AttrBonusFieldNumber = 83;
     private bool hasAttrBonus;
     private float attrBonus_;
+    public bool HasAttrBonus {
+      get { return hasAttrBonus; }
+    }
+    public float AttrBonus {
+      get { return attrBonus_; }
+    }
     
     public const int SkillFactorFieldNumber = 84;
     private bool hasSkillFactor;
     private int skillFactor_;
+    public bool HasSkillFactor {
+      get { return hasSkillFactor; }
+    }
+    public int SkillFactor {
+      get { return skillFactor_; }
+    }
     
     public const int MainPageFieldNumber = 85;
     private bool hasMainPage;
     private int mainPage_;
+    public bool HasMainPage {
+      get { return hasMainPage; }
+    }
+    public int MainPage {
+      get { return mainPage_; }
+    }
     
     public const int AreaIDFieldNumber = 86;
     private bool hasAreaID;
     private int areaID_;
+    public bool HasAreaID {
+      get { return hasAreaID; }
+    }
+    public int AreaID {
+      get { return areaID_; }
+    }
     
     public const int PosIDFieldNumber = 87;
     private bool hasPosID;
     private int posID_;
+    public bool HasPosID {
+      get { return hasPosID; }
+    }
+    public int PosID {
+      get { return posID_; }
+    }
     
     /// <summary>
     /// Attr1 to Attr3 take fields 88 to 90. Attr0 comes much later, at field 116.
@@ -927,14 +1047,32 @@ using scg = global::System.Collections.Generic;
     public const int Attr1FieldNumber = 88;
     private bool hasAttr1;
     private float attr1_;
+    public bool HasAttr1 {
+      get { return hasAttr1; }
+    }
+    public float Attr1 {
+      get { return attr1_; }
+    }
     
     public const int Attr2FieldNumber = 89;
     private bool hasAttr2;
     private float attr2_;
+    public bool HasAttr2 {
+      get { return hasAttr2; }
+    }
+    public float Attr2 {
+      get { return attr2_; }
+    }
     
     public const int Attr3FieldNumber = 90;
     private bool hasAttr3;
     private float attr3_;
+    public bool HasAttr3 {
+      get { return hasAttr3; }
+    }
+    public float Attr3 {
+      get { return attr3_; }
+    }
     
     /// <summary>
     /// Preference is a string, while EyeShoppingFamiliarity and EyeShoppingXP are ints.
@@ -942,18 +1080,42 @@ using scg = global::System.Collections.Generic;
     public const int EyeShoppingPreferenceFieldNumber = 91;
     private bool hasEyeShoppingPreference;
     private string eyeShoppingPreference_ = string.Empty;
+    public bool HasEyeShoppingPreference {
+      get { return hasEyeShoppingPreference; }
+    }
+    public string EyeShoppingPreference {
+      get { return eyeShoppingPreference_; }
+    }
     
     public const int EyeShoppingFamiliarityFieldNumber = 92;
     private bool hasEyeShoppingFamiliarity;
     private int eyeShoppingFamiliarity_;
+    public bool HasEyeShoppingFamiliarity {
+      get { return hasEyeShoppingFamiliarity; }
+    }
+    public int EyeShoppingFamiliarity {
+      get { return eyeShoppingFamiliarity_; }
+    }
     
     public const int EyeShoppingXPFieldNumber = 93;
     private bool hasEyeShoppingXP;
     private int eyeShoppingXP_;
+    public bool HasEyeShoppingXP {
+      get { return hasEyeShoppingXP; }
+    }
+    public int EyeShoppingXP {
+      get { return eyeShoppingXP_; }
+    }
     
     public const int FirstDatePlaceBonusFieldNumber = 94;
     private bool hasFirstDatePlaceBonus;
     private int firstDatePlaceBonus_;
+    public bool HasFirstDatePlaceBonus {
+      get { return hasFirstDatePlaceBonus; }
+    }
+    public int FirstDatePlaceBonus {
+      get { return firstDatePlaceBonus_; }
+    }
     
     /// <summary>
     /// A nested message rather than a scalar, sent length-delimited with tag 95*8+2 = 762.
@@ -965,10 +1127,22 @@ using scg = global::System.Collections.Generic;
     /// from a set value.
     /// </summary>
     private global::S_GirlTouchAction girlTouchAction_;
+    public bool HasGirlTouchAction {
+      get { return hasGirlTouchAction; }
+    }
+    public global::S_GirlTouchAction GirlTouchAction {
+      get { return girlTouchAction_ ?? global::S_GirlTouchAction.DefaultInstance; }
+    }
     
     public const int AttrBiasFieldNumber = 96;
     private bool hasAttrBias;
     private int attrBias_;
+    public bool HasAttrBias {
+      get { return hasAttrBias; }
+    }
+    public int AttrBias {
+      get { return attrBias_; }
+    }
     
     /// <summary>
     /// Field 97 is the last of the run that starts at 1; no constant here uses 98 to 100.
@@ -976,6 +1150,12 @@ using scg = global::System.Collections.Generic;
     public const int IconPosFieldNumber = 97;
     private bool hasIconPos;
     private int iconPos_;
+    public bool HasIconPos {
+      get { return hasIconPos; }
+    }
+    public int IconPos {
+      get { return iconPos_; }
+    }
     
     /// <summary>
     /// Price units for slots 1 to 5 take fields 101 to 105; tag 101*8 = 808.
@@ -983,22 +1163,52 @@ using scg = global::System.Collections.Generic;
     public const int PresentPriceUnit1FieldNumber = 101;
     private bool hasPresentPriceUnit1;
     private int presentPriceUnit1_;
+    public bool HasPresentPriceUnit1 {
+      get { return hasPresentPriceUnit1; }
+    }
+    public int PresentPriceUnit1 {
+      get { return presentPriceUnit1_; }
+    }
     
     public const int PresentPriceUnit2FieldNumber = 102;
     private bool hasPresentPriceUnit2;
     private int presentPriceUnit2_;
+    public bool HasPresentPriceUnit2 {
+      get { return hasPresentPriceUnit2; }
+    }
+    public int PresentPriceUnit2 {
+      get { return presentPriceUnit2_; }
+    }
     
     public const int PresentPriceUnit3FieldNumber = 103;
     private bool hasPresentPriceUnit3;
     private int presentPriceUnit3_;
+    public bool HasPresentPriceUnit3 {
+      get { return hasPresentPriceUnit3; }
+    }
+    public int PresentPriceUnit3 {
+      get { return presentPriceUnit3_; }
+    }
     
     public const int PresentPriceUnit4FieldNumber = 104;
     private bool hasPresentPriceUnit4;
     private int presentPriceUnit4_;
+    public bool HasPresentPriceUnit4 {
+      get { return hasPresentPriceUnit4; }
+    }
+    public int PresentPriceUnit4 {
+      get { return presentPriceUnit4_; }
+    }
     
     public const int PresentPriceUnit5FieldNumber = 105;
     private bool hasPresentPriceUnit5;
     private int presentPriceUnit5_;
+    public bool HasPresentPriceUnit5 {
+      get { return hasPresentPriceUnit5; }
+    }
+    public int PresentPriceUnit5 {
+      get { return presentPriceUnit5_; }
+    }
     
     /// <summary>
     /// Event conditions are grouped, not interleaved: condition n is field 105+n and value n is
@@ -1007,22 +1217,52 @@ using scg = global::System.Collections.Generic;
     public const int EventcgCondition1FieldNumber = 106;
     private bool hasEventcgCondition1;
     private int eventcgCondition1_;
+    public bool HasEventcgCondition1 {
+      get { return hasEventcgCondition1; }
+    }
+    public int EventcgCondition1 {
+      get { return eventcgCondition1_; }
+    }
     
     public const int EventcgCondition2FieldNumber = 107;
     private bool hasEventcgCondition2;
     private int eventcgCondition2_;
+    public bool HasEventcgCondition2 {
+      get { return hasEventcgCondition2; }
+    }
+    public int EventcgCondition2 {
+      get { return eventcgCondition2_; }
+    }
     
     public const int EventcgCondition3FieldNumber = 108;
     private bool hasEventcgCondition3;
     private int eventcgCondition3_;
+    public bool HasEventcgCondition3 {
+      get { return hasEventcgCondition3; }
+    }
+    public int EventcgCondition3 {
+      get { return eventcgCondition3_; }
+    }
     
     public const int EventcgCondition4FieldNumber = 109;
     private bool hasEventcgCondition4;
     private int eventcgCondition4_;
+    public bool HasEventcgCondition4 {
+      get { return hasEventcgCondition4; }
+    }
+    public int EventcgCondition4 {
+      get { return eventcgCondition4_; }
+    }
     
     public const int EventcgCondition5FieldNumber = 110;
     private bool hasEventcgCondition5;
     private int eventcgCondition5_;
+    public bool HasEventcgCondition5 {
+      get { return hasEventcgCondition5; }
+    }
+    public int EventcgCondition5 {
+      get { return eventcgCondition5_; }
+    }
     
     /// <summary>
     /// Values 1 to 5 take fields 111 to 115, with tags 888 to 920.
@@ -1030,22 +1270,52 @@ using scg = global::System.Collections.Generic;
     public const int EventcgValue1FieldNumber = 111;
     private bool hasEventcgValue1;
     private int eventcgValue1_;
+    public bool HasEventcgValue1 {
+      get { return hasEventcgValue1; }
+    }
+    public int EventcgValue1 {
+      get { return eventcgValue1_; }
+    }
     
     public const int EventcgValue2FieldNumber = 112;
     private bool hasEventcgValue2;
     private int eventcgValue2_;
+    public bool HasEventcgValue2 {
+      get { return hasEventcgValue2; }
+    }
+    public int EventcgValue2 {
+      get { return eventcgValue2_; }
+    }
     
     public const int EventcgValue3FieldNumber = 113;
     private bool hasEventcgValue3;
     private int eventcgValue3_;
+    public bool HasEventcgValue3 {
+      get { return hasEventcgValue3; }
+    }
+    public int EventcgValue3 {
+      get { return eventcgValue3_; }
+    }
     
     public const int EventcgValue4FieldNumber = 114;
     private bool hasEventcgValue4;
     private int eventcgValue4_;
+    public bool HasEventcgValue4 {
+      get { return hasEventcgValue4; }
+    }
+    public int EventcgValue4 {
+      get { return eventcgValue4_; }
+    }
     
     public const int EventcgValue5FieldNumber = 115;
     private bool hasEventcgValue5;
     private int eventcgValue5_;
+    public bool HasEventcgValue5 {
+      get { return hasEventcgValue5; }
+    }
+    public int EventcgValue5 {
+      get { return eventcgValue5_; }
+    }
     
     /// <summary>
     /// Float at field 116, tag 116*8+5 = 933.
@@ -1053,6 +1323,12 @@ using scg = global::System.Collections.Generic;
     public const int Attr0FieldNumber = 116;
     private bool hasAttr0;
     private float attr0_;
+    public bool HasAttr0 {
+      get { return hasAttr0; }
+    }
+    public float Attr0 {
+      get { return attr0_; }
+    }
     
     /// <summary>
     /// Field 120, tag 120*8+2 = 962. No constant here uses 117 to 119.
@@ -1063,6 +1339,15 @@ using scg = global::System.Collections.Generic;
     /// the record, so it is not null here.
     /// </summary>
     private pbc::PopsicleList<global::S_GirlExpansionCritSet> sGirlExpansionCritSet_ = new pbc::PopsicleList<global::S_GirlExpansionCritSet>();
+    public scg::IList<global::S_GirlExpansionCritSet> SGirlExpansionCritSetList {
+      get { return sGirlExpansionCritSet_; }
+    }
+    public int SGirlExpansionCritSetCount {
+      get { return sGirlExpansionCritSet_.Count; }
+    }
+    public global::S_GirlExpansionCritSet GetSGirlExpansionCritSet(int index) {
+      return sGirlExpansionCritSet_[index];
+    }
     
     /// <summary>
     /// AssignedVehicle at 121 and AssignedEffect at 122 are plain ints, each with its own flag.
@@ -1070,10 +1355,22 @@ using scg = global::System.Collections.Generic;
     public const int AssignedVehicleFieldNumber = 121;
     private bool hasAssignedVehicle;
     private int assignedVehicle_;
+    public bool HasAssignedVehicle {
+      get { return hasAssignedVehicle; }
+    }
+    public int AssignedVehicle {
+      get { return assignedVehicle_; }
+    }
     
     public const int AssignedEffectFieldNumber = 122;
     private bool hasAssignedEffect;
     private int assignedEffect_;
+    public bool HasAssignedEffect {
+      get { return hasAssignedEffect; }
+    }
+    public int AssignedEffect {
+      get { return assignedEffect_; }
+    }
     
     /// <summary>
     /// BiasIcon is an int while BiasName, field 124, is a string.
@@ -1081,10 +1378,22 @@ using scg = global::System.Collections.Generic;
     public const int BiasIconFieldNumber = 123;
     private bool hasBiasIcon;
     private int biasIcon_;
+    public bool HasBiasIcon {
+      get { return hasBiasIcon; }
+    }
+    public int BiasIcon {
+      get { return biasIcon_; }
+    }
     
     public const int BiasNameFieldNumber = 124;
     private bool hasBiasName;
     private string biasName_ = string.Empty;
+    public bool HasBiasName {
+      get { return hasBiasName; }
+    }
+    public string BiasName {
+      get { return biasName_; }
+    }
     
     /// <summary>
     /// Numeric height, separate from the text Height at field 66; tag 125*8 = 1000.
@@ -1092,6 +1401,12 @@ using scg = global::System.Collections.Generic;
     public const int HeightValueFieldNumber = 125;
     private bool hasHeightValue;
     private int heightValue_;
+    public bool HasHeightValue {
+      get { return hasHeightValue; }
+    }
+    public int HeightValue {
+      get { return heightValue_; }
+    }
     
     /// <summary>
     /// The highest field number here, 126, giving tag 1008.
@@ -1099,6 +1414,383 @@ using scg = global::System.Collections.Generic;
     public const int FamiliarityPriceFieldNumber = 126;
     private bool hasFamiliarityPrice;
     private int familiarityPrice_;
+    public bool HasFamiliarityPrice {
+      get { return hasFamiliarityPrice; }
+    }
+    public int FamiliarityPrice {
+      get { return familiarityPrice_; }
+    }
+    
+    public override bool IsInitialized {
+      get {
+        return true;
+      }
+    }
+    
+    public override void WriteTo(pb::ICodedOutputStream output) {
+      int size = SerializedSize;
+      string[] field_names = _sGirlInfoFieldNames;
+      if (hasId) {
+        output.WriteInt32(1, field_names[65], Id);
+      }
+      if (hasName) {
+        output.WriteString(2, field_names[66], Name);
+      }
+      if (hasDesc) {
+        output.WriteString(3, field_names[36], Desc);
+      }
+      if (hasAge) {
+        output.WriteString(4, field_names[5], Age);
+      }
+      if (hasRarity) {
+        output.WriteInt32(5, field_names[2], Rarity);
+      }
+      if (hasAppearanceArea) {
+        output.WriteString(6, field_names[6], AppearanceArea);
+      }
+      if (hasAppearanceCar) {
+        output.WriteString(7, field_names[8], AppearanceCar);
+      }
+      if (hasAppearanceBattle) {
+        output.WriteString(8, field_names[7], AppearanceBattle);
+      }
+      if (hasFamiliaritySection1) {
+        output.WriteInt32(9, field_names[56], FamiliaritySection1);
+      }
+      if (hasFamiliaritySection2) {
+        output.WriteInt32(10, field_names[57], FamiliaritySection2);
+      }
+      if (hasFamiliaritySection3) {
+        output.WriteInt32(11, field_names[58], FamiliaritySection3);
+      }
+      if (hasFamiliarityFactorBattle) {
+        output.WriteFloat(12, field_names[53], FamiliarityFactorBattle);
+      }
+      if (hasFamiliarityFactorDate) {
+        output.WriteFloat(13, field_names[54], FamiliarityFactorDate);
+      }
+      if (hasRivalGirl) {
+        output.WriteInt32(14, field_names[115], RivalGirl);
+      }
+      if (hasPreferencePlaceA) {
+        output.WriteInt32(15, field_names[77], PreferencePlaceA);
+      }
+      if (hasPreferencePlaceB) {
+        output.WriteInt32(16, field_names[78], PreferencePlaceB);
+      }
+      if (hasDislikePlace) {
+        output.WriteInt32(17, field_names[38], DislikePlace);
+      }
+      if (hasDislikeCar) {
+        output.WriteString(18, field_names[37], DislikeCar);
+      }
+      if (hasFamiliarityDrop) {
+        output.WriteFloat(19, field_names[52], FamiliarityDrop);
+      }
+      if (hasPeevishCondition1) {
+        output.WriteInt32(20, field_names[70], PeevishCondition1);
+      }
+      if (hasPeevishValue1) {
+        output.WriteInt32(21, field_names[73], PeevishValue1);
+      }
+      if (hasPeevishCondition2) {
+        output.WriteInt32(22, field_names[71], PeevishCondition2);
+      }
+      if (hasPeevishValue2) {
+        output.WriteInt32(23, field_names[74], PeevishValue2);
+      }
+      if (hasPeevishCondition3) {
+        output.WriteInt32(24, field_names[72], PeevishCondition3);
+      }
+      if (hasPeevishValue3) {
+        output.WriteInt32(25, field_names[75], PeevishValue3);
+      }
+      if (hasSpecialDate) {
+        output.WriteInt32(26, field_names[117], SpecialDate);
+      }
+      if (hasSpecialDateCondition) {
+        output.WriteInt32(27, field_names[118], SpecialDateCondition);
+      }
+      if (hasChatConditionA) {
+        output.WriteInt32(28, field_names[25], ChatConditionA);
+      }
+      if (hasChatConditionB) {
+        output.WriteInt32(29, field_names[26], ChatConditionB);
+      }
+      if (hasChatConditionC) {
+        output.WriteInt32(30, field_names[27], ChatConditionC);
+      }
+      if (hasChatConditionD) {
+        output.WriteInt32(31, field_names[28], ChatConditionD);
+      }
+      if (hasChatConditionE) {
+        output.WriteInt32(32, field_names[29], ChatConditionE);
+      }
+      if (hasChatConditionF) {
+        output.WriteInt32(33, field_names[30], ChatConditionF);
+      }
+      if (hasChatConditionG) {
+        output.WriteInt32(34, field_names[31], ChatConditionG);
+      }
+      if (hasChatConditionH) {
+        output.WriteInt32(35, field_names[32], ChatConditionH);
+      }
+      if (hasPresentName1) {
+        output.WriteString(36, field_names[99], PresentName1);
+      }
+      if (hasPresentIcon1) {
+        output.WriteString(37, field_names[94], PresentIcon1);
+      }
+      if (hasPresentPrice1) {
+        output.WriteInt32(38, field_names[104], PresentPrice1);
+      }
+      if (hasPresentFamiliarityLv1) {
+        output.WriteInt32(39, field_names[84], PresentFamiliarityLv1);
+      }
+      if (hasPresentFamiliarityRise1) {
+        output.WriteInt32(40, field_names[89], PresentFamiliarityRise1);
+      }
+      if (hasPresentFamiliarityCap1) {
+        output.WriteInt32(41, field_names[79], PresentFamiliarityCap1);
+      }
+      if (hasPresentName2) {
+        output.WriteString(42, field_names[100], PresentName2);
+      }
+      if (hasPresentIcon2) {
+        output.WriteString(43, field_names[95], PresentIcon2);
+      }
+      if (hasPresentPrice2) {
+        output.WriteInt32(44, field_names[105], PresentPrice2);
+      }
+      if (hasPresentFamiliarityLv2) {
+        output.WriteInt32(45, field_names[85], PresentFamiliarityLv2);
+      }
+      if (hasPresentFamiliarityRise2) {
+        output.WriteInt32(46, field_names[90], PresentFamiliarityRise2);
+      }
+      if (hasPresentFamiliarityCap2) {
+        output.WriteInt32(47, field_names[80], PresentFamiliarityCap2);
+      }
+      if (hasPresentName3) {
+        output.WriteString(48, field_names[101], PresentName3);
+      }
+      if (hasPresentIcon3) {
+        output.WriteString(49, field_names[96], PresentIcon3);
+      }
+      if (hasPresentPrice3) {
+        output.WriteInt32(50, field_names[106], PresentPrice3);
+      }
+      if (hasPresentFamiliarityLv3) {
+        output.WriteInt32(51, field_names[86], PresentFamiliarityLv3);
+      }
+      if (hasPresentFamiliarityRise3) {
+        output.WriteInt32(52, field_names[91], PresentFamiliarityRise3);
+      }
+      if (hasPresentFamiliarityCap3) {
+        output.WriteInt32(53, field_names[81], PresentFamiliarityCap3);
+      }
+      if (hasPresentName4) {
+        output.WriteString(54, field_names[102], PresentName4);
+      }
+      if (hasPresentIcon4) {
+        output.WriteString(55, field_names[97], PresentIcon4);
+      }
+      if (hasPresentPrice4) {
+        output.WriteInt32(56, field_names[107], PresentPrice4);
+      }
+      if (hasPresentFamiliarityLv4) {
+        output.WriteInt32(57, field_names[87], PresentFamiliarityLv4);
+      }
+      if (hasPresentFamiliarityRise4) {
+        output.WriteInt32(58, field_names[92], PresentFamiliarityRise4);
+      }
+      if (hasPresentFamiliarityCap4) {
+        output.WriteInt32(59, field_names[82], PresentFamiliarityCap4);
+      }
+      if (hasPresentName5) {
+        output.WriteString(60, field_names[103], PresentName5);
+      }
+      if (hasPresentIcon5) {
+        output.WriteString(61, field_names[98], PresentIcon5);
+      }
+      if (hasPresentPrice5) {
+        output.WriteInt32(62, field_names[108], PresentPrice5);
+      }
+      if (hasPresentFamiliarityLv5) {
+        output.WriteInt32(63, field_names[88], PresentFamiliarityLv5);
+      }
+      if (hasPresentFamiliarityRise5) {
+        output.WriteInt32(64, field_names[93], PresentFamiliarityRise5);
+      }
+      if (hasPresentFamiliarityCap5) {
+        output.WriteInt32(65, field_names[83], PresentFamiliarityCap5);
+      }
+      if (hasHeight) {
+        output.WriteString(66, field_names[61], Height);
+      }
+      if (hasWeight) {
+        output.WriteString(67, field_names[119], Weight);
+      }
+      if (hasBodyShapes) {
+        output.WriteString(68, field_names[23], BodyShapes);
+      }
+      if (hasOccupation) {
+        output.WriteString(69, field_names[68], Occupation);
+      }
+      if (hasHobby) {
+        output.WriteString(70, field_names[63], Hobby);
+      }
+      if (hasNationality) {
+        output.WriteString(71, field_names[67], Nationality);
+      }
+      if (hasOrder) {
+        output.WriteInt32(72, field_names[69], Order);
+      }
+      if (hasAppellation) {
+        output.WriteString(73, field_names[9], Appellation);
+      }
+      if (hasSkills) {
+        output.WriteInt32(74, field_names[4], Skills);
+      }
+      if (hasDateCoolTime) {
+        output.WriteFloat(75, field_names[35], DateCoolTime);
+      }
+      if (hasRideCoolTime) {
+        output.WriteFloat(76, field_names[114], RideCoolTime);
+      }
+      if (hasBirthday) {
+        output.WriteString(77, field_names[0], Birthday);
+      }
+      if (hasCarLevel) {
+        output.WriteInt32(78, field_names[24], CarLevel);
+      }
+      if (hasCuriosityTime) {
+        output.WriteInt32(79, field_names[34], CuriosityTime);
+      }
+      if (hasCuriosityCount) {
+        output.WriteInt32(80, field_names[33], CuriosityCount);
+      }
+      if (hasAttrType) {
+        output.WriteInt32(81, field_names[20], AttrType);
+      }
+      if (hasAttrBase) {
+        output.WriteFloat(82, field_names[17], AttrBase);
+      }
+      if (hasAttrBonus) {
+        output.WriteFloat(83, field_names[19], AttrBonus);
+      }
+      if (hasSkillFactor) {
+        output.WriteInt32(84, field_names[3], SkillFactor);
+      }
+      if (hasMainPage) {
+        output.WriteInt32(85, field_names[1], MainPage);
+      }
+      if (hasAreaID) {
+        output.WriteInt32(86, field_names[10], AreaID);
+      }
+      if (hasPosID) {
+        output.WriteInt32(87, field_names[76], PosID);
+      }
+      if (hasAttr1) {
+        output.WriteFloat(88, field_names[14], Attr1);
+      }
+      if (hasAttr2) {
+        output.WriteFloat(89, field_names[15], Attr2);
+      }
+      if (hasAttr3) {
+        output.WriteFloat(90, field_names[16], Attr3);
+      }
+      if (hasEyeShoppingPreference) {
+        output.WriteString(91, field_names[50], EyeShoppingPreference);
+      }
+      if (hasEyeShoppingFamiliarity) {
+        output.WriteInt32(92, field_names[49], EyeShoppingFamiliarity);
+      }
+      if (hasEyeShoppingXP) {
+        output.WriteInt32(93, field_names[51], EyeShoppingXP);
+      }
+      if (hasFirstDatePlaceBonus) {
+        output.WriteInt32(94, field_names[59], FirstDatePlaceBonus);
+      }
+      if (hasGirlTouchAction) {
+        output.WriteMessage(95, field_names[60], GirlTouchAction);
+      }
+      if (hasAttrBias) {
+        output.WriteInt32(96, field_names[18], AttrBias);
+      }
+      if (hasIconPos) {
+        output.WriteInt32(97, field_names[64], IconPos);
+      }
+      if (hasPresentPriceUnit1) {
+        output.WriteInt32(101, field_names[109], PresentPriceUnit1);
+      }
+      if (hasPresentPriceUnit2) {
+        output.WriteInt32(102, field_names[110], PresentPriceUnit2);
+      }
+      if (hasPresentPriceUnit3) {
+        output.WriteInt32(103, field_names[111], PresentPriceUnit3);
+      }
+      if (hasPresentPriceUnit4) {
+        output.WriteInt32(104, field_names[112], PresentPriceUnit4);
+      }
+      if (hasPresentPriceUnit5) {
+        output.WriteInt32(105, field_names[113], PresentPriceUnit5);
+      }
+      if (hasEventcgCondition1) {
+        output.WriteInt32(106, field_names[39], EventcgCondition1);
+      }
+      if (hasEventcgCondition2) {
+        output.WriteInt32(107, field_names[40], EventcgCondition2);
+      }
+      if (hasEventcgCondition3) {
+        output.WriteInt32(108, field_names[41], EventcgCondition3);
+      }
+      if (hasEventcgCondition4) {
+        output.WriteInt32(109, field_names[42], EventcgCondition4);
+      }
+      if (hasEventcgCondition5) {
+        output.WriteInt32(110, field_names[43], EventcgCondition5);
+      }
+      if (hasEventcgValue1) {
+        output.WriteInt32(111, field_names[44], EventcgValue1);
+      }
+      if (hasEventcgValue2) {
+        output.WriteInt32(112, field_names[45], EventcgValue2);
+      }
+      if (hasEventcgValue3) {
+        output.WriteInt32(113, field_names[46], EventcgValue3);
+      }
+      if (hasEventcgValue4) {
+        output.WriteInt32(114, field_names[47], EventcgValue4);
+      }
+      if (hasEventcgValue5) {
+        output.WriteInt32(115, field_names[48], EventcgValue5);
+      }
+      if (hasAttr0) {
+        output.WriteFloat(116, field_names[13], Attr0);
+      }
+      if (sGirlExpansionCritSet_.Count > 0) {
+        output.WriteMessageArray(120, field_names[116], sGirlExpansionCritSet_);
+      }
+      if (hasAssignedVehicle) {
+        output.WriteInt32(121, field_names[12], AssignedVehicle);
+      }
+      if (hasAssignedEffect) {
+        output.WriteInt32(122, field_names[11], AssignedEffect);
+      }
+      if (hasBiasIcon) {
+        output.WriteInt32(123, field_names[21], BiasIcon);
+      }
+      if (hasBiasName) {
+        output.WriteString(124, field_names[22], BiasName);
+      }
+      if (hasHeightValue) {
+        output.WriteInt32(125, field_names[62], HeightValue);
+      }
+      if (hasFamiliarityPrice) {
+        output.WriteInt32(126, field_names[55], FamiliarityPrice);
+      }
+    }
     
     /// <summary>
     /// Starts at -1, a value no real byte size can take, as the marker that the serialized size has
