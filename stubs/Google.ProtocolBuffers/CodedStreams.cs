@@ -37,19 +37,6 @@ namespace Google.ProtocolBuffers {
     void WriteDoubleArray(int fieldNumber, string fieldName, IEnumerable<double> list);
   }
 
-  public sealed class CodedOutputStream {
-    public static int ComputeInt32Size(int fieldNumber, int value) { throw new System.NotImplementedException(); }
-    public static int ComputeInt64Size(int fieldNumber, long value) { throw new System.NotImplementedException(); }
-    public static int ComputeStringSize(int fieldNumber, string value) { throw new System.NotImplementedException(); }
-    public static int ComputeBoolSize(int fieldNumber, bool value) { throw new System.NotImplementedException(); }
-    public static int ComputeFloatSize(int fieldNumber, float value) { throw new System.NotImplementedException(); }
-    public static int ComputeDoubleSize(int fieldNumber, double value) { throw new System.NotImplementedException(); }
-    public static int ComputeMessageSize(int fieldNumber, IMessageLite value) { throw new System.NotImplementedException(); }
-    public static int ComputeInt32SizeNoTag(int value) { throw new System.NotImplementedException(); }
-    public static int ComputeInt64SizeNoTag(long value) { throw new System.NotImplementedException(); }
-    public static int ComputeStringSizeNoTag(string value) { throw new System.NotImplementedException(); }
-  }
-
   public static class WireFormat {
     public static bool IsEndGroupTag(uint tag) {
       return (tag & 7) == 4;

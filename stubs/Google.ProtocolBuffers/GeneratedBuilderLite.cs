@@ -15,8 +15,10 @@ namespace Google.ProtocolBuffers {
     public abstract TBuilder MergeFrom(ICodedInputStream input);
     public abstract TBuilder MergeFrom(ICodedInputStream input, ExtensionRegistry extensionRegistry);
 
+    // A message of another type is merged through its bytes.
     public virtual TBuilder MergeFrom(IMessageLite other) {
-      throw new System.NotImplementedException();
+      MergeFrom(CodedInputStream.CreateInstance(CodedOutputStream.ToArray(other)));
+      return ThisBuilder;
     }
 
     public TMessage Build() {
@@ -28,7 +30,7 @@ namespace Google.ProtocolBuffers {
     }
 
     protected virtual bool ParseUnknownField(ICodedInputStream input, ExtensionRegistry extensionRegistry, uint tag, string fieldName) {
-      throw new System.NotImplementedException();
+      return input.SkipField();
     }
 
     IBuilderLite IBuilderLite.WeakMergeFrom(ICodedInputStream input, ExtensionRegistry registry) {

@@ -1,6 +1,7 @@
 // Stand-in for the unavailable Google.ProtocolBuffers lite runtime (not served by any registry),
 // written from how the generated message classes call it.
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 
 namespace Google.ProtocolBuffers {
@@ -21,15 +22,32 @@ namespace Google.ProtocolBuffers {
     }
 
     public byte[] ToByteArray() {
-      throw new System.NotImplementedException();
+      return CodedOutputStream.ToArray(this);
     }
 
+    // A set field prints as `name: value`; a message value as `name {`, its own lines, `}`.
     protected static void PrintField(string name, bool hasValue, object value, TextWriter writer) {
-      throw new System.NotImplementedException();
+      if (!hasValue) {
+        return;
+      }
+      IMessageLite message = value as IMessageLite;
+      if (message != null) {
+        writer.WriteLine(name + " {");
+        message.PrintTo(writer);
+        writer.WriteLine("}");
+      } else if (value is string) {
+        writer.WriteLine(name + ": \"" + ((string) value).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
+      } else if (value is bool) {
+        writer.WriteLine(name + ": " + ((bool) value ? "true" : "false"));
+      } else {
+        writer.WriteLine(name + ": " + System.Convert.ToString(value, CultureInfo.InvariantCulture));
+      }
     }
 
     protected static void PrintField<T>(string name, IList<T> list, TextWriter writer) {
-      throw new System.NotImplementedException();
+      foreach (T element in list) {
+        PrintField(name, true, element, writer);
+      }
     }
   }
 }
