@@ -2,7 +2,7 @@ using pb = global::Google.ProtocolBuffers;
 
 [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
-public sealed class entry : pb::GeneratedMessageLite<entry, entry.Builder> {
+public sealed class entry : pb::ExtendableMessageLite<entry, entry.Builder> {
   private entry() { }
   private static readonly entry defaultInstance = new entry().MakeReadOnly();
   private static readonly string[] _entryFieldNames = new string[] { };
@@ -28,6 +28,7 @@ public sealed class entry : pb::GeneratedMessageLite<entry, entry.Builder> {
   public override void WriteTo(pb::ICodedOutputStream output) {
     int size = SerializedSize;
     string[] field_names = _entryFieldNames;
+    WriteExtensionsTo(output);
   }
   
   private int memoizedSerializedSize = -1;
@@ -37,16 +38,21 @@ public sealed class entry : pb::GeneratedMessageLite<entry, entry.Builder> {
       if (size != -1) return size;
       
       size = 0;
+      size += ExtensionsSerializedSize;
       memoizedSerializedSize = size;
       return size;
     }
   }
   
   public override void PrintTo(global::System.IO.TextWriter writer) {
+    PrintExtensionsTo(writer);
   }
   
   public static entry ParseFrom(pb::ICodedInputStream input) {
     return ((Builder) CreateBuilder().MergeFrom(input)).BuildParsed();
+  }
+  public static entry ParseFrom(pb::ICodedInputStream input, pb::ExtensionRegistry extensionRegistry) {
+    return ((Builder) CreateBuilder().MergeFrom(input, extensionRegistry)).BuildParsed();
   }
   private entry MakeReadOnly() {
     return this;
@@ -61,7 +67,7 @@ public sealed class entry : pb::GeneratedMessageLite<entry, entry.Builder> {
   
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCodeAttribute("ProtoGen", "2.3.0.277")]
-  public sealed class Builder : pb::GeneratedBuilderLite<entry, Builder> {
+  public sealed class Builder : pb::ExtendableBuilderLite<entry, Builder> {
     protected override Builder ThisBuilder {
       get { return this; }
     }
@@ -133,6 +139,7 @@ public sealed class entry : pb::GeneratedMessageLite<entry, entry.Builder> {
     public override Builder MergeFrom(entry other) {
       if (other == global::entry.DefaultInstance) return this;
       PrepareBuilder();
+      this.MergeExtensionFields(other);
       return this;
     }
     
