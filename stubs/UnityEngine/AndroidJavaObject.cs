@@ -6,20 +6,17 @@ namespace UnityEngine {
   public class AndroidJavaObject {
     private readonly string name;
 
-    public AndroidJavaObject(string name) {
+    internal AndroidJavaObject(string name) {
       this.name = name;
     }
 
     public T GetStatic<T>(string field) {
-      return (T) Activator.CreateInstance(typeof(T), name + "." + field);
+      return (T) (object) new AndroidJavaObject(name + "." + field);
     }
 
     public void CallStatic(string method, params object[] args) {
-      Console.WriteLine("{0}.{1}({2})", name, method, string.Join(", ", args));
-    }
-
-    public override string ToString() {
-      return name;
+      Console.WriteLine("{0}.{1}({2})", name, method,
+          string.Join(", ", Array.ConvertAll(args, arg => arg is AndroidJavaObject java ? java.name : arg)));
     }
   }
 
