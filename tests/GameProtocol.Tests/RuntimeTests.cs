@@ -43,5 +43,45 @@ namespace GameProtocol.Tests {
 
       Assert.Throws<InvalidProtocolBufferException>(() => S_Car.ParseFrom(CodedInputStream.CreateInstance(cut)));
     }
+
+    [Fact]
+    public void ZeroTagFailsWithInvalidProtocolBufferException() {
+      byte[] bytes = { 0x08, 0x01, 0x00 };
+
+      Assert.Throws<InvalidProtocolBufferException>(() => S_Car.ParseFrom(CodedInputStream.CreateInstance(bytes)));
+    }
+
+    [Fact]
+    public void NullGivenToASetterFailsWithArgumentNullException() {
+      Assert.Throws<ArgumentNullException>(() => S_Car.CreateBuilder().SetName(null));
+      Assert.Throws<ArgumentNullException>(() => CarInfo.CreateBuilder().AddItemInfo((ItemInfo) null));
+    }
+
+    [Fact]
+    public void ListsOfABuiltMessageCannotBeChanged() {
+      CarInfo car = CarInfo.CreateBuilder().AddItemInfo(ItemInfo.CreateBuilder().SetPos(1).Build()).Build();
+      MsgCheatReq cheat = MsgCheatReq.CreateBuilder().AddParam("gold").Build();
+
+      Assert.Throws<NotSupportedException>(() => car.ItemInfoList.Add(ItemInfo.DefaultInstance));
+      Assert.Throws<NotSupportedException>(() => cheat.ParamList.Add("more"));
+    }
+
+    [Fact]
+    public void FieldsTheClassDoesNotKnowAreSkippedAndTheRestRead() {
+      // Field 100 as a varint, a fixed64, a length-delimited value, a group holding a varint and a fixed32.
+      byte[] unknown = {
+        0xA0, 0x06, 0x96, 0x01,
+        0xA1, 0x06, 1, 2, 3, 4, 5, 6, 7, 8,
+        0xA2, 0x06, 0x02, 0x61, 0x62,
+        0xA3, 0x06, 0x08, 0x05, 0xA4, 0x06,
+        0xA5, 0x06, 1, 2, 3, 4,
+      };
+      byte[] car = BuildCar().ToByteArray();
+      byte[] bytes = new byte[unknown.Length + car.Length];
+      unknown.CopyTo(bytes, 0);
+      car.CopyTo(bytes, unknown.Length);
+
+      Assert.Equal(car, S_Car.ParseFrom(CodedInputStream.CreateInstance(bytes)).ToByteArray());
+    }
   }
 }
